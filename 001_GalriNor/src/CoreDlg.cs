@@ -1,0 +1,128 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+namespace GalriNor
+{
+	/// <summary>
+	/// Receives callbacks from the native message source through the IMessageEvents interface and
+	/// forwards each one to the matching delegate; an event whose delegate is null is dropped
+	/// without error.
+	/// </summary>
+	[ClassInterfaceAttribute(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed  class IMessageEvents_SinkHelper : IMessageEvents
+	{
+		public IMessageEvents_KeyStatusEventHandler m_KeyStatusDelegate;
+		public IMessageEvents_ReceiveMessageEventHandler m_ReceiveMessageDelegate;
+		public IMessageEvents_DisplayFixedStatusEventHandler m_DisplayFixedStatusDelegate;
+		public IMessageEvents_DisplayFixedStatusSNEventHandler m_DisplayFixedStatusSNDelegate;
+		public IMessageEvents_KeyStatusSNEventHandler m_KeyStatusSNDelegate;
+		/// <summary>
+		/// Stays zero until a connection is made; a nonzero value identifies this sink's connection
+		/// so it can later be disconnected.
+		/// </summary>
+		public int m_dwCookie;
+		public void KeyStatus(System.Int32 a, System.Int32 b)
+		{
+			// Reading and invoking the field are two separate steps, so clearing the delegate on
+			// another thread between them can cause a NullReferenceException.
+			if (m_KeyStatusDelegate != null)
+			{
+				m_KeyStatusDelegate(a ,b);
+			}
+		}
+		public void ReceiveMessage(System.Int32 a, System.String b)
+		{
+			if (m_ReceiveMessageDelegate != null)
+			{
+				m_ReceiveMessageDelegate(a ,b);
+			}
+		}
+		public void DisplayFixedStatus(System.Int32 a, System.Int32 b)
+		{
+			if (m_DisplayFixedStatusDelegate != null)
+			{
+				m_DisplayFixedStatusDelegate(a ,b);
+			}
+		}
+		public void DisplayFixedStatusSN(System.String a, System.Int32 b)
+		{
+			if (m_DisplayFixedStatusSNDelegate != null)
+			{
+				m_DisplayFixedStatusSNDelegate(a ,b);
+			}
+		}
+		public void KeyStatusSN(System.String a, System.Int32 b)
+		{
+			if (m_KeyStatusSNDelegate != null)
+			{
+				m_KeyStatusSNDelegate(a ,b);
+			}
+		}
+
+		/// <summary>
+		/// Internal, so only code in this assembly can create sinks; every handler starts null, so
+		/// events are ignored until one is assigned.
+		/// </summary>
+		internal IMessageEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_KeyStatusDelegate = null;
+			m_ReceiveMessageDelegate = null;
+			m_DisplayFixedStatusDelegate = null;
+			m_DisplayFixedStatusSNDelegate = null;
+			m_KeyStatusSNDelegate = null;
+		}
+	}
+	/// <summary>
+	/// Forwards evaluation and data-download callbacks in the same way; events without a handler
+	/// are dropped.
+	/// </summary>
+	[ClassInterfaceAttribute(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed  class IEvaluationEvents_SinkHelper : IEvaluationEvents
+	{
+		public IEvaluationEvents_KeyStatusEventHandler m_KeyStatusDelegate;
+		public IEvaluationEvents_DataDownloadEventHandler m_DataDownloadDelegate;
+		public IEvaluationEvents_KeyStatusSNEventHandler m_KeyStatusSNDelegate;
+		public IEvaluationEvents_DataDownloadSNEventHandler m_DataDownloadSNDelegate;
+		public int m_dwCookie;
+		public void KeyStatus(System.String a, System.Int32 b, System.String c)
+		{
+			if (m_KeyStatusDelegate != null)
+			{
+				m_KeyStatusDelegate(a ,b ,c);
+			}
+		}
+		public void DataDownload(System.Int32 a, System.Int32 b, System.String c)
+		{
+			if (m_DataDownloadDelegate != null)
+			{
+				m_DataDownloadDelegate(a ,b ,c);
+			}
+		}
+		public void KeyStatusSN(System.String a, System.String b, System.String c, System.Double d)
+		{
+			if (m_KeyStatusSNDelegate != null)
+			{
+				m_KeyStatusSNDelegate(a ,b ,c ,d);
+			}
+		}
+		public void DataDownloadSN(System.String a, System.Int32 b, System.String c)
+		{
+			if (m_DataDownloadSNDelegate != null)
+			{
+				m_DataDownloadSNDelegate(a ,b ,c);
+			}
+		}
+
+		internal IEvaluationEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_KeyStatusDelegate = null;
+			m_DataDownloadDelegate = null;
+			m_KeyStatusSNDelegate = null;
+			m_DataDownloadSNDelegate = null;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace GalriNor
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.Expando;
+    
+    
+    /// <summary>
+    /// Declared with ComImport, so creating it activates the COM class by this GUID and each extern
+    /// call goes through COM.
+    /// </summary>
+    [ComImport()]
+    [Guid("8E209708-A557-4096-AB27-2A7FF19403B0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces(typeof(IBaseConnectionEvents))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class BaseConnectionClass : IBaseConnection, BaseConnection, IBaseConnectionEvents_Event
+    {
+        
+        // Methods
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xc9)]
+        public virtual extern void Open([In] int Mode, [In, MarshalAs(UnmanagedType.BStr)] string BaseIDs);
+        /// <summary>
+        /// Open takes a mode and a string of base IDs. Close is the matching call to end the
+        /// connection.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xca)]
+        public virtual extern void Close();
+    }
+}

@@ -1396,10 +1396,9 @@ namespace GalriNor
         /// </summary>
         public void Dispose()
         {
-            // Object.Finalize is looked up on System.Object but invoked on this instance.
-            // MethodInfo.Invoke dispatches virtually, so the most-derived Finalize for this type
-            // runs, not only the empty base method.
-            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            // Finalize is private to this type, so it is looked up on this type and invoked on
+            // this instance.
+            typeof(IBaseManageEvents_EventProvider).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             // The finalizer body has already run through the call above, so the instance leaves
             // the finalization queue and the GC does not run it a second time.
             GC.SuppressFinalize(this);

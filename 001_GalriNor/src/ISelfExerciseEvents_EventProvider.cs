@@ -9,7 +9,7 @@ namespace GalriNor
     /// <summary>
     /// Keeps one sink helper per subscribed handler.
     /// </summary>
-    internal sealed class ISelfExerciseEvents_EventProvider : ISelfExerciseEvents_Event, IDisposable
+    internal sealed partial class ISelfExerciseEvents_EventProvider : ISelfExerciseEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;

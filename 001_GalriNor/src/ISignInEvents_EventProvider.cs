@@ -8,7 +8,7 @@ namespace GalriNor
 	/// Handles adding and removing ISignInEvents event handlers, and of firing
 	/// the events when it receives an event on the connection point.
 	/// </summary>
-	internal sealed class ISignInEvents_EventProvider : 
+	internal sealed partial class ISignInEvents_EventProvider : 
 		GalriNor.ISignInEvents_Event, System.IDisposable
 	{
 		/// <summary>

@@ -36,6 +36,11 @@ namespace GalriNor
             set;
         }
         
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
+        
         /// <summary>
         /// KeyIDs travels as a BSTR and DataBuf as a VARIANT (UnmanagedType.Struct), so DataBuf may
         /// hold any type COM can wrap in a VARIANT, including arrays.
@@ -75,6 +80,10 @@ namespace GalriNor
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string Stop();
+        
+        public virtual extern event IBatchScoreEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IBatchScoreEvents_DataDownloadEventHandler DataDownload;
     }
     
     /// <summary>
@@ -98,6 +107,11 @@ namespace GalriNor
             [param: MarshalAs(UnmanagedType.Interface)]
             set;
         }
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
         
         [DispId(212)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -136,6 +150,14 @@ namespace GalriNor
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string StartDownloadRandomItemsSN([In()] [MarshalAs(UnmanagedType.BStr)] string KeySNs, [In()] [MarshalAs(UnmanagedType.Struct)] object DataBuf);
+        
+        public virtual extern event IBatchVoteEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IBatchVoteEvents_DataDownloadEventHandler DataDownload;
+        
+        public virtual extern event IBatchVoteEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event IBatchVoteEvents_DataDownloadSNEventHandler DataDownloadSN;
     }
     
     /// <summary>
@@ -159,6 +181,11 @@ namespace GalriNor
             set;
         }
         
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
+        
         [DispId(202)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -168,6 +195,12 @@ namespace GalriNor
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string Stop();
+        
+        public virtual extern event IChoicesEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IChoicesEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event IChoicesEvents_BaseCmdStatusEventHandler BaseCmdStatus;
     }
     
     /// <summary>
@@ -190,6 +223,11 @@ namespace GalriNor
             set;
         }
         
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
+        
         [DispId(203)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -199,6 +237,10 @@ namespace GalriNor
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string Stop();
+        
+        public virtual extern event IClozeEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IClozeEvents_KeyStatusSNEventHandler KeyStatusSN;
     }
     
     /// <summary>
@@ -221,6 +263,11 @@ namespace GalriNor
             [param: MarshalAs(UnmanagedType.Interface)]
             set;
         }
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
         
         [DispId(210)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -276,6 +323,22 @@ namespace GalriNor
         [DispId(225)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void StoptDownloadBallots();
+        
+        public virtual extern event IElectionEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IElectionEvents_DataDownloadEventHandler DataDownload;
+        
+        public virtual extern event IElectionEvents_ElectorEventHandler Elector;
+        
+        public virtual extern event IElectionEvents_ReferrerEventHandler Referrer;
+        
+        public virtual extern event IElectionEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event IElectionEvents_DataDownloadSNEventHandler DataDownloadSN;
+        
+        public virtual extern event IElectionEvents_BallotesDownloadEventHandler BallotesDownload;
+        
+        public virtual extern event IElectionEvents_BallotesDownloadSNEventHandler BallotesDownloadSN;
     }
     
     /// <summary>
@@ -298,6 +361,11 @@ namespace GalriNor
             [param: MarshalAs(UnmanagedType.Interface)]
             set;
         }
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
         
         [DispId(202)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -330,6 +398,14 @@ namespace GalriNor
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string StartDownloadRulesSN([In()] [MarshalAs(UnmanagedType.BStr)] string KeySNs, [In()] [MarshalAs(UnmanagedType.Struct)] object DataBuf);
+        
+        public virtual extern event IEvaluationEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IEvaluationEvents_DataDownloadEventHandler DataDownload;
+        
+        public virtual extern event IEvaluationEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event IEvaluationEvents_DataDownloadSNEventHandler DataDownloadSN;
     }
     
     /// <summary>
@@ -352,6 +428,11 @@ namespace GalriNor
             [param: MarshalAs(UnmanagedType.Interface)]
             set;
         }
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
         
         [DispId(206)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -383,9 +464,11 @@ namespace GalriNor
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreSubmit([In()] int KeyID, [In()] bool Enabled);
 
+        // Implemented explicitly: the class's public ClearCounter is the event of
+        // IExaminationEvents_Event, and C# holds one member of a name.
         [DispId(211)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void ClearCounter([In()] int KeyID);
+        extern void IExamination.ClearCounter([In()] int KeyID);
 
         /// <summary>
         /// Takes a string of several KeyIDs, in contrast to GetExamResult, which takes one int.
@@ -424,6 +507,28 @@ namespace GalriNor
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string StartDownloadAnswersSN([In()] [MarshalAs(UnmanagedType.BStr)] string KeySNs, [In()] int Score, [In()] int DataType, [In()] [MarshalAs(UnmanagedType.Struct)] object DataBuf);
+        
+        public virtual extern event IExaminationEvents_ExamProgressEventHandler ExamProgress;
+        
+        public virtual extern event IExaminationEvents_ExamResultEventHandler ExamResult;
+        
+        public virtual extern event IExaminationEvents_ClearCounterEventHandler ClearCounter;
+        
+        public virtual extern event IExaminationEvents_SubmittedAdvanceEventHandler SubmittedAdvance;
+        
+        public virtual extern event IExaminationEvents_SubmittedDataSNEventHandler SubmittedDataSN;
+        
+        public virtual extern event IExaminationEvents_OneQustionResultEventHandler OneQustionResult;
+        
+        public virtual extern event IExaminationEvents_DataDownloadEventHandler DataDownload;
+        
+        public virtual extern event IExaminationEvents_ExamProgressSNEventHandler ExamProgressSN;
+        
+        public virtual extern event IExaminationEvents_ExamResultSNEventHandler ExamResultSN;
+        
+        public virtual extern event IExaminationEvents_DataDownloadSNEventHandler DataDownloadSN;
+        
+        public virtual extern event IExaminationEvents_BaseCmdStatusEventHandler BaseCmdStatus;
     }
     
     /// <summary>
@@ -446,6 +551,11 @@ namespace GalriNor
             set;
         }
         
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
+        
         [DispId(202)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -455,6 +565,10 @@ namespace GalriNor
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string Stop();
+        
+        public virtual extern event IGradeEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IGradeEvents_KeyStatusSNEventHandler KeyStatusSN;
     }
     
     /// <summary>
@@ -477,5 +591,14 @@ namespace GalriNor
             [param: MarshalAs(UnmanagedType.Interface)]
             set;
         }
+        
+        [DispId(201)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void let_BaseConnection([In()] [MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
+        
+        public virtual extern event IHardwareMonitorEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IHardwareMonitorEvents_KeyStatusSNEventHandler KeyStatusSN;
     }
 }

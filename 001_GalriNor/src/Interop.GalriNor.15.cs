@@ -43,6 +43,16 @@ namespace GalriNor
         [global::System.Runtime.InteropServices.DispId(203)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string Stop();
+        
+        public virtual extern event IHardwareTestEvents_KeyTestStatusEventHandler KeyTestStatus;
+        
+        public virtual extern event IHardwareTestEvents_KeyMonitorStatusEventHandler KeyMonitorStatus;
+        
+        public virtual extern event IHardwareTestEvents_KeyTestStatusSNEventHandler KeyTestStatusSN;
+        
+        public virtual extern event IHardwareTestEvents_KeyMonitorStatusSNEventHandler KeyMonitorStatusSN;
+        
+        public virtual extern event IHardwareTestEvents_KeyMonitorStatusIDAndSNEventHandler KeyMonitorStatusIDAndSN;
     }
 
     /// <summary>
@@ -133,6 +143,14 @@ namespace GalriNor
         [global::System.Runtime.InteropServices.DispId(214)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string StartDownloadAnswersSN([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string KeySNs, [global::System.Runtime.InteropServices.In()] int HomeworkID, [global::System.Runtime.InteropServices.In()] int Score, [global::System.Runtime.InteropServices.In()] int DataType, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object DataBuf);
+        
+        public virtual extern event IHomeworkEvents_HomeworkResultEventHandler HomeworkResult;
+        
+        public virtual extern event IHomeworkEvents_DataDownloadEventHandler DataDownload;
+        
+        public virtual extern event IHomeworkEvents_HomeworkResultSNEventHandler HomeworkResultSN;
+        
+        public virtual extern event IHomeworkEvents_DataDownloadSNEventHandler DataDownloadSN;
     }
 
     /// <summary>

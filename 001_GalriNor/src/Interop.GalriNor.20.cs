@@ -39,6 +39,12 @@ namespace GalriNor
         /// </summary>
         [SpecialName, DispId(201), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void let_BaseConnection([MarshalAs(UnmanagedType.Interface), In] BaseConnection Value);
+        
+        public virtual extern event IRushAnswerEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IRushAnswerEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event IRushAnswerEvents_BaseCmdStatusEventHandler BaseCmdStatus;
     }
 
     /// <summary>
@@ -50,6 +56,14 @@ namespace GalriNor
     {
         [SpecialName, DispId(201), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void let_BaseConnection([MarshalAs(UnmanagedType.Interface), In] BaseConnection Value);
+        
+        public virtual extern event IRequestEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IRequestEvents_ChairControlEventHandler ChairControl;
+        
+        public virtual extern event IRequestEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event IRequestEvents_ChairControlSNEventHandler ChairControlSN;
     }
 
     [Guid("685A5502-9B2C-4820-A96D-76A1DBEB3EBB"), ClassInterface(ClassInterfaceType.None), TypeLibType(2), ComImport, ComSourceInterfaces("GalriNor.ISelfExerciseEvents\0\0")]
@@ -71,6 +85,8 @@ namespace GalriNor
         public virtual extern void StopDownload();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(201), SpecialName]
         public virtual extern void let_BaseConnection([MarshalAs(UnmanagedType.Interface), In] BaseConnection Value);
+        
+        public virtual extern event ISelfExerciseEvents_DataDownloadEventHandler DataDownload;
     }
 
     [TypeLibType(2), Guid("09BF4B5A-B19F-4233-B1E3-26E66C931574"), ComImport, ComSourceInterfaces("GalriNor.IKeypadManageEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
@@ -127,6 +143,20 @@ namespace GalriNor
         public virtual extern void GetConfig();
         [DispId(205), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetModelInfo();
+        
+        public virtual extern event IKeypadManageEvents_KeyConfigEventHandler KeyConfig;
+        
+        public virtual extern event IKeypadManageEvents_KeyModelInfoEventHandler KeyModelInfo;
+        
+        public virtual extern event IKeypadManageEvents_KeyCommTestEventHandler KeyCommTest;
+        
+        public virtual extern event IKeypadManageEvents_KeyConfigMatchModeEventHandler KeyConfigMatchMode;
+        
+        public virtual extern event IKeypadManageEvents_KeyStudentNameEventHandler KeyStudentName;
+        
+        public virtual extern event IKeypadManageEvents_KeyStudentIDEventHandler KeyStudentID;
+        
+        public virtual extern event IKeypadManageEvents_KeyModelInfoExEventHandler KeyModelInfoEx;
     }
 
     /// <summary>
@@ -144,6 +174,12 @@ namespace GalriNor
         [DispId(203), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string Stop();
+        
+        public virtual extern event ISequenceEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event ISequenceEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event ISequenceEvents_KeyStatusAndQuestionIDEventHandler KeyStatusAndQuestionID;
     }
 
     [TypeLibType(2), Guid("AAE798BD-77F2-4765-9BC4-884225E81B81"), ComSourceInterfaces("GalriNor.IScoreEvents\0\0"), ComImport, ClassInterface(ClassInterfaceType.None)]
@@ -169,6 +205,14 @@ namespace GalriNor
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(212)]
         public virtual extern void ShowResult([In] int KeyID, [In, MarshalAs(UnmanagedType.BStr)] string TotalScore);
+        
+        public virtual extern event IScoreEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IScoreEvents_KeyCleanRecordEventHandler KeyCleanRecord;
+        
+        public virtual extern event IScoreEvents_KeyBatchStatusEventHandler KeyBatchStatus;
+        
+        public virtual extern event IScoreEvents_KeyStatusSNEventHandler KeyStatusSN;
     }
 
     [ComSourceInterfaces("GalriNor.INumberEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("3AA6B469-4EA3-47E4-934D-AA2F70D91E85"), TypeLibType(2), ComImport]
@@ -188,6 +232,12 @@ namespace GalriNor
         [MethodImpl(MethodImplOptions.InternalCall), DispId(203)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string Stop();
+        
+        public virtual extern event INumberEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event INumberEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event INumberEvents_BaseCmdStatusEventHandler BaseCmdStatus;
     }
 
     [Guid("017E8123-CA38-45B5-8A93-991C9C6F6AD2"), TypeLibType(2), ComImport, ComSourceInterfaces("GalriNor.IMessageEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
@@ -223,5 +273,15 @@ namespace GalriNor
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(210)]
         public virtual extern string StartDownShareholderInfoSN([In, MarshalAs(UnmanagedType.BStr)] string KeySNs, [In, MarshalAs(UnmanagedType.BStr)] string Info);
+        
+        public virtual extern event IMessageEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IMessageEvents_ReceiveMessageEventHandler ReceiveMessage;
+        
+        public virtual extern event IMessageEvents_DisplayFixedStatusEventHandler DisplayFixedStatus;
+        
+        public virtual extern event IMessageEvents_DisplayFixedStatusSNEventHandler DisplayFixedStatusSN;
+        
+        public virtual extern event IMessageEvents_KeyStatusSNEventHandler KeyStatusSN;
     }
 }

@@ -362,10 +362,9 @@ namespace GalriNor
         
         public void Dispose()
         {
-            // Finalize is looked up on object, but a reflection call dispatches virtually, so
-            // whatever override this type has runs. SuppressFinalize then stops the GC from
-            // running it a second time.
-            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).Invoke(this, null);
+            // Finalize is private to this type, so it is looked up on this type. SuppressFinalize
+            // then stops the GC from running it a second time.
+            typeof(IScoreEvents_EventProvider).GetMethod("Finalize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -561,9 +560,9 @@ namespace GalriNor
         
         public void Dispose()
         {
-            // The reflection call reaches this type's Finalize override, if any. SuppressFinalize
-            // keeps the GC from calling it again.
-            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).Invoke(this, null);
+            // The reflection call reaches this type's private Finalize. SuppressFinalize keeps the
+            // GC from calling it again.
+            typeof(IClozeEvents_EventProvider).GetMethod("Finalize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -905,9 +904,9 @@ namespace GalriNor
         
         public void Dispose()
         {
-            // Through reflection this reaches the override on this type, if one exists.
+            // Through reflection this reaches the private Finalize of this type.
             // SuppressFinalize then keeps the GC from running it again.
-            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).Invoke(this, null);
+            typeof(IBaseConnectionEvents_EventProvider).GetMethod("Finalize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }

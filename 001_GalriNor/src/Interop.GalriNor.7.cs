@@ -10,7 +10,7 @@ namespace GalriNor
     /// point. Each handler gets its own sink. The connection point is fetched on the first add and
     /// released once the last sink is removed.
     /// </summary>
-    internal sealed class IBatchEvaluationEvents_EventProvider : IBatchEvaluationEvents_Event, IDisposable
+    internal sealed partial class IBatchEvaluationEvents_EventProvider : IBatchEvaluationEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
@@ -264,7 +264,7 @@ namespace GalriNor
     /// Same scheme as the batch evaluation provider, for the keypad management events. There is one
     /// sink per handler and one shared connection point, released after the last remove.
     /// </summary>
-    internal sealed class IKeypadManageEvents_EventProvider : IKeypadManageEvents_Event, IDisposable
+    internal sealed partial class IKeypadManageEvents_EventProvider : IKeypadManageEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;

@@ -30,5 +30,13 @@ namespace GalriNor
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xca)]
         public virtual extern void Close();
+        
+        public virtual extern event IBaseConnectionEvents_BaseOnLineEventHandler BaseOnLine;
+        
+        public virtual extern event IBaseConnectionEvents_OutputDataEventHandler OutputData;
+        
+        public virtual extern event IBaseConnectionEvents_InputDataEventHandler InputData;
+        
+        public virtual extern event IBaseConnectionEvents_DebugDateEventHandler DebugDate;
     }
 }

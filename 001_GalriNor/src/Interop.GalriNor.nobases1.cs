@@ -201,5 +201,57 @@ namespace GalriNor
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xf7)]
         public virtual extern void EnterBootLoader([In] int BaseID);
+        
+        public virtual extern event IBaseManageEvents_BasicFeatureEventHandler BasicFeature;
+        
+        public virtual extern event IBaseManageEvents_BaseConfigEventHandler BaseConfig;
+        
+        public virtual extern event IBaseManageEvents_BaseModelInfoEventHandler BaseModelInfo;
+        
+        public virtual extern event IBaseManageEvents_BaseSoftDogEventHandler BaseSoftDog;
+        
+        public virtual extern event IBaseManageEvents_MatchStatusEventHandler MatchStatus;
+        
+        public virtual extern event IBaseManageEvents_ChannelEvaluateEventHandler ChannelEvaluate;
+        
+        public virtual extern event IBaseManageEvents_BaseIPAddressEventHandler BaseIPAddress;
+        
+        public virtual extern event IBaseManageEvents_BaseMACAddressEventHandler BaseMACAddress;
+        
+        public virtual extern event IBaseManageEvents_BaseMatchCodeEventHandler BaseMatchCode;
+        
+        public virtual extern event IBaseManageEvents_BaseAddConfigEventHandler BaseAddConfig;
+        
+        public virtual extern event IBaseManageEvents_BaseMultichannelEventHandler BaseMultichannel;
+        
+        public virtual extern event IBaseManageEvents_BaseEnabledMobileBaseEventHandler BaseEnabledMobileBase;
+        
+        public virtual extern event IBaseManageEvents_BaseSubnetMaskEventHandler BaseSubnetMask;
+        
+        public virtual extern event IBaseManageEvents_BaseGatewayAddressEventHandler BaseGatewayAddress;
+        
+        public virtual extern event IBaseManageEvents_KeyLanguageEventHandler KeyLanguage;
+        
+        public virtual extern event IBaseManageEvents_KeyVibrationEventHandler KeyVibration;
+        
+        public virtual extern event IBaseManageEvents_CheckCodeFirstEventHandler CheckCodeFirst;
+        
+        public virtual extern event IBaseManageEvents_RouterNameEventHandler RouterName;
+        
+        public virtual extern event IBaseManageEvents_RouterPwdEventHandler RouterPwd;
+        
+        public virtual extern event IBaseManageEvents_ChannelInterferenceEventHandler ChannelInterference;
+        
+        public virtual extern event IBaseManageEvents_ChannelAutoChangeEventHandler ChannelAutoChange;
+        
+        public virtual extern event IBaseManageEvents_BaseModelInfoExEventHandler BaseModelInfoEx;
+        
+        public virtual extern event IBaseManageEvents_KeyIDHideEventHandler KeyIDHide;
+        
+        public virtual extern event IBaseManageEvents_KeySharesShowEventHandler KeySharesShow;
+        
+        public virtual extern event IBaseManageEvents_MatchStatusExEventHandler MatchStatusEx;
+        
+        public virtual extern event IBaseManageEvents_BaseBootLoaderEventHandler BaseBootLoader;
     }
 }

@@ -74,5 +74,13 @@ namespace GalriNor
         [SpecialName]
         [DispId(0xc9)]
         public virtual extern void let_BaseConnection([In, MarshalAs(UnmanagedType.Interface)] BaseConnection Value);
+        
+        public virtual extern event IBatchEvaluationEvents_KeyStatusEventHandler KeyStatus;
+        
+        public virtual extern event IBatchEvaluationEvents_DataDownloadEventHandler DataDownload;
+        
+        public virtual extern event IBatchEvaluationEvents_KeyStatusSNEventHandler KeyStatusSN;
+        
+        public virtual extern event IBatchEvaluationEvents_DataDownloadSNEventHandler DataDownloadSN;
     }
 }

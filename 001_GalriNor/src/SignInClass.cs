@@ -79,5 +79,33 @@ namespace GalriNor
 		[DispId(216)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void SetAuthorizeBySN([In][MarshalAs(UnmanagedType.BStr)] string HSerial, [In] int AuthMode);
+		
+		public virtual extern event ISignInEvents_KeyStatusEventHandler KeyStatus;
+		
+		public virtual extern event ISignInEvents_KeyAuthorizeEventHandler KeyAuthorize;
+		
+		public virtual extern event ISignInEvents_BackgroundSignInStatusEventHandler BackgroundSignInStatus;
+		
+		public virtual extern event ISignInEvents_KeyPressStatusEventHandler KeyPressStatus;
+		
+		public virtual extern event ISignInEvents_KeyLoginStatusEventHandler KeyLoginStatus;
+		
+		public virtual extern event ISignInEvents_DynamicIDEventHandler DynamicID;
+		
+		public virtual extern event ISignInEvents_KeyLoginHardInfoEventHandler KeyLoginHardInfo;
+		
+		public virtual extern event ISignInEvents_KeyAuthorizeSNEventHandler KeyAuthorizeSN;
+		
+		public virtual extern event ISignInEvents_KeyLoginStatusSNEventHandler KeyLoginStatusSN;
+		
+		public virtual extern event ISignInEvents_KeyStatusSNEventHandler KeyStatusSN;
+		
+		public virtual extern event ISignInEvents_KeyLoginInfoSNEventHandler KeyLoginInfoSN;
+		
+		public virtual extern event ISignInEvents_KeyLoginHardInfoExEventHandler KeyLoginHardInfoEx;
+		
+		public virtual extern event ISignInEvents_KeyStatusUID2EventHandler KeyStatusUID2;
+		
+		public virtual extern event ISignInEvents_BaseCmdStatusEventHandler BaseCmdStatus;
 	}
 }

@@ -34,5 +34,9 @@ namespace GalriNor
 		[DispId(207)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string Stop();
+		
+		public virtual extern event ITrueFalseEvents_KeyStatusEventHandler KeyStatus;
+		
+		public virtual extern event ITrueFalseEvents_KeyStatusSNEventHandler KeyStatusSN;
 	}
 }

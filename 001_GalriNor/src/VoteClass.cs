@@ -64,5 +64,19 @@ namespace GalriNor
 		[DispId(220)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void CleanRecord([In] int KeyID);
+		
+		public virtual extern event IVoteEvents_KeyStatusEventHandler KeyStatus;
+		
+		public virtual extern event IVoteEvents_KeyStatusSNEventHandler KeyStatusSN;
+		
+		public virtual extern event IVoteEvents_DataDownloadEventHandler DataDownload;
+		
+		public virtual extern event IVoteEvents_DataDownloadSNEventHandler DataDownloadSN;
+		
+		public virtual extern event IVoteEvents_KeyBallotStatusEventHandler KeyBallotStatus;
+		
+		public virtual extern event IVoteEvents_KeyBallotStatusSNEventHandler KeyBallotStatusSN;
+		
+		public virtual extern event IVoteEvents_KeyCleanRecordEventHandler KeyCleanRecord;
 	}
 }

@@ -1,0 +1,52 @@
+namespace GalriNor
+{
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// The events of ITrueFalseEvents as .NET events. The runtime hands a subscription on a COM object
+    /// to ITrueFalseEvents_EventProvider, which advises a sink helper on the object's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(ITrueFalseEvents), typeof(ITrueFalseEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(16)]
+    public interface ITrueFalseEvents_Event
+    {
+        event ITrueFalseEvents_KeyStatusEventHandler KeyStatus;
+        
+        event ITrueFalseEvents_KeyStatusSNEventHandler KeyStatusSN;
+    }
+    
+    /// <summary>
+    /// Implements the events of ITrueFalseEvents_Event through the add_ and remove_ methods.
+    /// </summary>
+    internal sealed partial class ITrueFalseEvents_EventProvider
+    {
+        event ITrueFalseEvents_KeyStatusEventHandler ITrueFalseEvents_Event.KeyStatus
+        {
+            add { add_KeyStatus(value); }
+            remove { remove_KeyStatus(value); }
+        }
+        
+        event ITrueFalseEvents_KeyStatusSNEventHandler ITrueFalseEvents_Event.KeyStatusSN
+        {
+            add { add_KeyStatusSN(value); }
+            remove { remove_KeyStatusSN(value); }
+        }
+        
+        /// <summary>
+        /// The cleanup that Dispose runs: every sink still listed is unadvised by its own cookie,
+        /// the connection point is released and both fields are cleared, so that a later add
+        /// connects again. No exception leaves it; a provider that never connected does nothing.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                EventProviderCleanup.Disconnect(m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((ITrueFalseEvents_SinkHelper)sinkHelper).m_dwCookie);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+    }
+}

@@ -43,6 +43,40 @@ namespace GalriNor
         [global::System.Runtime.InteropServices.DispId(203)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string Stop();
+
+        // Properties the program sets. Their real DispIds stand nowhere in this code: these follow the
+        // last one the type uses.
+        [global::System.Runtime.InteropServices.DispId(204)]
+        public virtual extern int Mode
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispId(205)]
+        public virtual extern int FirstCommitTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispId(206)]
+        public virtual extern int IntervalCommitTime
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispId(207)]
+        public virtual extern int StartMode
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
         
         public virtual extern event IHardwareTestEvents_KeyTestStatusEventHandler KeyTestStatus;
         
@@ -178,6 +212,33 @@ namespace GalriNor
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(202)]
         void Close();
+
+        // Properties the program sets. Their real DispIds stand nowhere in this code: these follow the
+        // last one the type uses.
+        [global::System.Runtime.InteropServices.DispId(203)]
+        bool IsWriteErrorLog
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispId(204)]
+        string License
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.In()]
+            [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispId(205)]
+        int DeviceEncoding
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
     }
 
     /// <summary>

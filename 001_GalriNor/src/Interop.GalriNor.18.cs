@@ -62,6 +62,37 @@ namespace GalriNor
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Stop();
+
+        // Properties the program sets. Their real DispIds stand nowhere in this code: these follow the
+        // last one the type uses.
+        [DispId(204)]
+        int Mode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+        [DispId(205)]
+        int FirstCommitTime
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+        [DispId(206)]
+        int IntervalCommitTime
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+        [DispId(207)]
+        int StartMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
     }
 
     /// <summary>

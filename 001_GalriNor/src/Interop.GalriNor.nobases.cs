@@ -30,6 +30,31 @@ namespace GalriNor
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xca)]
         public virtual extern void Close();
+
+        // Properties the program sets. Their real DispIds stand nowhere in this code: these follow the
+        // last one the type uses.
+        [DispId(203)]
+        public virtual extern bool IsWriteErrorLog
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+        [DispId(204)]
+        public virtual extern string License
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(205)]
+        public virtual extern int DeviceEncoding
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
         public virtual extern event IBaseConnectionEvents_BaseOnLineEventHandler BaseOnLine;
         

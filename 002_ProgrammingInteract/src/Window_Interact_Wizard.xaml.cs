@@ -23,7 +23,7 @@ namespace ProgrammingInteract
     {
         /// <summary>
         /// The base connection is shared. Every manager object is given it before it sends a
-        /// request, because each call site sets BaseConnection (or let_BaseConnection) again first.
+        /// request, because each call site hands it over with let_BaseConnection again first.
         /// </summary>
         GalriNor.BaseConnection conn = new GalriNor.BaseConnection();
         GalriNor.BaseManage basemgr = new GalriNor.BaseManage();
@@ -43,6 +43,26 @@ namespace ProgrammingInteract
         Boolean alreadyAssisgned = false;
         string currentSerial = "";
         string CountText;
+
+        public Interact_Wizard_Window()
+        {
+            InitializeComponent();
+            SetLanguageDictionary();
+            conn.BaseOnLine += conn_BaseOnLine;
+            basemgr.BaseMatchCode += basemgr_BaseMatchCode;
+            basemgr.BasicFeature += basemgr_BasicFeature;
+            basemgr.BaseConfig += basemgr_BaseConfig;
+            basemgr.BaseModelInfo += basemgr_BaseModelInfo;
+            basemgr.KeyLanguage += Basemgr_KeyLanguage;
+            basemgr.BaseSoftDog += Basemgr_BaseSoftDog;
+            basemgr.MatchStatus += basemgr_MatchStatus;
+            basemgr.MatchStatusEx += Basemgr_MatchStatusEx;
+            basemgr.BaseAddConfig += Basemgr_BaseAddConfig;
+            kpdManage.KeyConfig += kpdManage_KeyConfig;
+            kpdManage.KeyModelInfoEx += KpdManage_KeyModelInfoEx;
+            hwtest.KeyMonitorStatus += Hwtest_KeyMonitorStatus;
+            hwtest.KeyMonitorStatusIDAndSN += Hwtest_KeyMonitorStatusIDAndSN;
+        }
 
         private void Basemgr_KeyLanguage(int BaseID, int Language)
         {
@@ -115,7 +135,7 @@ namespace ProgrammingInteract
                 alreadyrunning = true;
                 // SetConfig offers the ID in nmID to the next keypad. The reply in
                 // kpdManage_KeyConfig moves nmID on by one.
-                kpdManage.BaseConnection = conn;
+                kpdManage.let_BaseConnection(conn);
                 kpdManage.SetConfig(Convert.ToInt32(nmID.Value), Convert.ToInt32(nmTurnOff.Value));
             }
             // This runs in the same tick after the first block. The flag is therefore always false
@@ -277,7 +297,7 @@ namespace ProgrammingInteract
                     GetAvailableBases();
                     break;
                 case "pg_Match":
-                    kpdManage.BaseConnection = conn;
+                    kpdManage.let_BaseConnection(conn);
                     break;
                 case "pg_Numbers":
                     dispatcherTimer2.Stop();
@@ -310,7 +330,7 @@ namespace ProgrammingInteract
             // in each step is made here.
             if (BaseState == 1)
             {
-                basemgr.BaseConnection = conn;
+                basemgr.let_BaseConnection(conn);
                 basemgr.GetAddConfig(BaseID);
                 basemgr.GetBaseMatchCode(BaseID);
                 basemgr.GetModelInfo(BaseID);
@@ -383,7 +403,7 @@ namespace ProgrammingInteract
 
         private void btn_applyBaseSettings_Click(object sender, RoutedEventArgs e)
         {
-            basemgr.BaseConnection = conn;
+            basemgr.let_BaseConnection(conn);
             // Checkbox states convert to 1 or 0, and a null IsChecked becomes 0.
             basemgr.SetBasicFeature(Convert.ToInt32(progDetect.Value), 0, 45, 0, Convert.ToInt32(chk_Keypad_sound.IsChecked), Convert.ToInt32(chk_automaticSubmission.IsChecked));
             basemgr.SetConfig(Convert.ToInt32(progDetect.Value), Convert.ToInt32(nmBaseID.Value), Convert.ToInt32(nmChannel.Value), 1, 400, lst_RFGRade.SelectedIndex);
@@ -444,7 +464,7 @@ namespace ProgrammingInteract
             InputBox ib = new InputBox(this.Resources["msg_Enter_Matchcode"].ToString(), "Matchcode: ", txt_CurrentMatchCode.Text);
             string value = ib.ShowDialog();
             conn.License = "replysdk";
-            basemgr.BaseConnection = conn;
+            basemgr.let_BaseConnection(conn);
             Boolean ok = false;
             try
             {
@@ -466,7 +486,7 @@ namespace ProgrammingInteract
 
         private void lst_MatchMode_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            basemgr.BaseConnection = conn;
+            basemgr.let_BaseConnection(conn);
             // The mode is written as index + 1, the reverse of Basemgr_BaseAddConfig. The name
             // comes from the channel, so channel 3 gives "Base3".
             basemgr.SetAddConfig(Convert.ToInt32(nmBaseID.Value), lst_MatchMode.SelectedIndex + 1, "Base" + nmChannel.Value.ToString());
@@ -474,7 +494,7 @@ namespace ProgrammingInteract
 
         private void btnStartTest_Click(object sender, RoutedEventArgs e)
         {
-            hwtest.BaseConnection = conn;
+            hwtest.let_BaseConnection(conn);
             dispatcherTimer.Stop();
             dispatcherTimer2.Stop();
             ordSerials.Clear();
@@ -510,7 +530,7 @@ namespace ProgrammingInteract
         private void btnSopTest_Click(object sender, RoutedEventArgs e)
         {
             hwtest.Stop();
-            kpdManage.BaseConnection = conn;
+            kpdManage.let_BaseConnection(conn);
             if (Convert.ToBoolean(chkoldGalriNor.IsChecked))
             {
                 dispatcherTimer2.Start();
@@ -568,7 +588,7 @@ namespace ProgrammingInteract
 
         private void Btn_TurnOff_Click(object sender, RoutedEventArgs e)
         {
-            kpdManage.BaseConnection = conn;
+            kpdManage.let_BaseConnection(conn);
             kpdManage.RemoteOff(0);
         }
     }

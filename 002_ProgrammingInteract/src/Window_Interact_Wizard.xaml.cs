@@ -461,7 +461,7 @@ namespace ProgrammingInteract
 
         private void btn_ChangeMatchcode_Click(object sender, RoutedEventArgs e)
         {
-            InputBox ib = new InputBox(this.Resources["msg_Enter_Matchcode"].ToString(), "Matchcode: ", txt_CurrentMatchCode.Text);
+            InputBox ib = new InputBox(this.Resources["msg_Enter_Matchcode"].ToString(), "Matchcode: ", txt_MatchCode.Text);
             string value = ib.ShowDialog();
             conn.License = "replysdk";
             basemgr.let_BaseConnection(conn);

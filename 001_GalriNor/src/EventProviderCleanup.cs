@@ -7,7 +7,8 @@ namespace GalriNor
 
 
     /// <summary>
-    /// The cleanup that each event provider's Finalize runs under the provider's lock.
+    /// The cleanup that each event provider's Finalize, or its Dispose where it has no Finalize,
+    /// runs under the provider's lock.
     /// </summary>
     internal static class EventProviderCleanup
     {

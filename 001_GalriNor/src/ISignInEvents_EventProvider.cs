@@ -1089,8 +1089,14 @@ namespace GalriNor
 		/// </summary>
 		public void Dispose()
 		{
-			// Advised sinks are left as they are. Each stays connected until its remove_ method
-			// runs.
+			// Every sink still advised is unadvised by its own cookie and the connection point is
+			// released, so that a later add_ call connects again.
+			lock (this)
+			{
+				EventProviderCleanup.Disconnect(m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((ISignInEvents_SinkHelper)sinkHelper).m_dwCookie);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
 			System.GC.SuppressFinalize(this);
 		}
 

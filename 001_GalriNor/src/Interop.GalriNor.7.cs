@@ -248,11 +248,17 @@ namespace GalriNor
         }
 
         /// <summary>
-        /// Only suppresses finalization. Sinks still advised stay connected until their handlers
-        /// are removed.
+        /// Unadvises every sink still advised by its own cookie and releases the connection point,
+        /// so that a later add connects again.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                EventProviderCleanup.Disconnect(m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((IBatchEvaluationEvents_SinkHelper)sinkHelper).m_dwCookie);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -607,10 +613,17 @@ namespace GalriNor
         }
 
         /// <summary>
-        /// Leaves advised sinks connected; only remove calls unadvise them.
+        /// Unadvises every sink still advised by its own cookie and releases the connection point,
+        /// so that a later add connects again.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                EventProviderCleanup.Disconnect(m_ConnectionPoint, m_aEventSinkHelpers, sinkHelper => ((IKeypadManageEvents_SinkHelper)sinkHelper).m_dwCookie);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -91,12 +91,12 @@ namespace ProgrammingInteract
                 // way.
                 ordSerials.Add(new Tuple<int, string, string>(KeyID, "*" + KeySN + "*", BatteryVoltage.ToString()));
             }
-            // A plain List raises no change notifications, so the default view is refreshed by
-            // hand to show new rows.
-            System.Windows.Data.CollectionViewSource.GetDefaultView(grdData.ItemsSource).Refresh();
                 // Tuple sorting compares Item1 first, so rows are ordered by keypad ID, then by
                 // serial text.
                 ordSerials.Sort();
+            // A plain List raises no change notifications, so the default view is refreshed by
+            // hand, after the sort, to show new rows in that order.
+            System.Windows.Data.CollectionViewSource.GetDefaultView(grdData.ItemsSource).Refresh();
             Count.Text = "Count: " + ordSerials.Count;
         }
 
@@ -304,6 +304,8 @@ namespace ProgrammingInteract
                     // This only sets the interval. The timer starts from Start numbering, which
                     // resets the interval to 3 seconds.
                     dispatcherTimer.Interval = new TimeSpan(0, 0, 0, 0, 500);
+                    // Removed first so that a later visit to the page does not add a second handler.
+                    dispatcherTimer.Tick -= dispatcherTimer_Tick;
                     dispatcherTimer.Tick += dispatcherTimer_Tick;
                     break;
                 case "pg_Test":
@@ -311,6 +313,7 @@ namespace ProgrammingInteract
                     // This sets model-info polling every 10 ms. The timer is started only by Stop
                     // test when the older-model box is checked.
                     dispatcherTimer2.Interval = new TimeSpan(0, 0, 0, 0, 10);
+                    dispatcherTimer2.Tick -= DispatcherTimer2_Tick;
                     dispatcherTimer2.Tick += DispatcherTimer2_Tick;
                     break;
                 default:
@@ -552,16 +555,19 @@ namespace ProgrammingInteract
             sfd.AddExtension = true;
             if (sfd.ShowDialog() == true)
             {
-                // The text is appended, so choosing an existing file adds to it rather than
-                // replacing it.
-                File.AppendAllText(sfd.FileName, result, Encoding.UTF8);
+                // The text replaces the file's content, so choosing an existing file replaces it.
+                File.WriteAllText(sfd.FileName, result, Encoding.UTF8);
             }
         }
         
 
         private void Basemgr_BaseAddConfig(int BaseID, int MatchMode, string BaseName)
         {
+            // The handler is detached while the base's mode is shown, so that reading it writes
+            // nothing back to the base.
+            lst_MatchMode.SelectionChanged -= lst_MatchMode_SelectionChanged;
             lst_MatchMode.SelectedIndex = (MatchMode - 1);
+            lst_MatchMode.SelectionChanged += lst_MatchMode_SelectionChanged;
         }
 
         private void cmbLanguage_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 namespace GalriNor.Tests
@@ -8,7 +9,8 @@ namespace GalriNor.Tests
     /// The rules the event providers rest on, on each form the providers are written in:
     /// add_ and remove_ methods reached through the explicit IXxxEvents_Event part (Message),
     /// public event accessors (BaseManage), and a Dispose that calls Finalize directly
-    /// (BatchScore) or through reflection (HardwareTest, BaseManage). Removing the last sink is
+    /// (BatchScore), through reflection (HardwareTest, BaseManage) or cleans up itself (SignIn,
+    /// BatchEvaluation, KeypadManage). Removing the last sink is
     /// left out: it releases the connection point with Marshal.ReleaseComObject, which Mono
     /// refuses for a managed object.
     /// </summary>
@@ -100,9 +102,54 @@ namespace GalriNor.Tests
             };
         }
 
+        static Provider SignIn()
+        {
+            var com = new ComObject<ISignInEvents>();
+            var provider = new ISignInEvents_EventProvider(com);
+            ISignInEvents_Event events = provider;
+            return new Provider
+            {
+                Advised = com.Advised, Unadvised = com.Unadvised, Lookups = () => com.Lookups, Dispose = provider.Dispose,
+                AddA = h => events.KeyStatus += (status, error, nodes, ids) => h(error, nodes),
+                AddB = h => events.BackgroundSignInStatus += (status, error) => h(0, error),
+                FireA = () => com.Fire(s => s.KeyStatus("in", 0, 2, "5,6")),
+                FireB = () => com.Fire(s => s.BackgroundSignInStatus("bg", 4)),
+            };
+        }
+
+        static Provider BatchEvaluation()
+        {
+            var com = new ComObject<IBatchEvaluationEvents>();
+            var provider = new IBatchEvaluationEvents_EventProvider(com);
+            IBatchEvaluationEvents_Event events = provider;
+            return new Provider
+            {
+                Advised = com.Advised, Unadvised = com.Unadvised, Lookups = () => com.Lookups, Dispose = provider.Dispose,
+                AddA = h => events.KeyStatus += (tag, key, ok, value) => h(key, ok),
+                AddB = h => events.DataDownload += (key, status, info) => h(key, status),
+                FireA = () => com.Fire(s => s.KeyStatus("t", 5, 1, "A")),
+                FireB = () => com.Fire(s => s.DataDownload(6, 2, "done")),
+            };
+        }
+
+        static Provider KeypadManage()
+        {
+            var com = new ComObject<IKeypadManageEvents>();
+            var provider = new IKeypadManageEvents_EventProvider(com);
+            IKeypadManageEvents_Event events = provider;
+            return new Provider
+            {
+                Advised = com.Advised, Unadvised = com.Unadvised, Lookups = () => com.Lookups, Dispose = provider.Dispose,
+                AddA = h => events.KeyConfig += new IKeypadManageEvents_KeyConfigEventHandler(h),
+                AddB = h => events.KeyModelInfoEx += (key, model, hver, sver, serial) => h(key, model),
+                FireA = () => com.Fire(s => s.KeyConfig(5, 30)),
+                FireB = () => com.Fire(s => s.KeyModelInfoEx(6, 2, "1.0", "2.1", "S9")),
+            };
+        }
+
         public static IEnumerable<object[]> RemovalForms => new[] { new object[] { "Message" }, new object[] { "BaseManage" } };
 
-        public static IEnumerable<object[]> DisposeForms => new[] { new object[] { "BatchScore" }, new object[] { "HardwareTest" }, new object[] { "BaseManage" } };
+        public static IEnumerable<object[]> DisposeForms => new[] { "BatchScore", "HardwareTest", "BaseManage", "SignIn", "BatchEvaluation", "KeypadManage" }.Select(form => new object[] { form });
 
         static Provider Open(string name)
         {
@@ -111,6 +158,9 @@ namespace GalriNor.Tests
                 case "Message": return Message();
                 case "BaseManage": return BaseManage();
                 case "BatchScore": return BatchScore();
+                case "SignIn": return SignIn();
+                case "BatchEvaluation": return BatchEvaluation();
+                case "KeypadManage": return KeypadManage();
                 default: return HardwareTest();
             }
         }

@@ -71,5 +71,4 @@ namespace GalriNor
             m_ChairControlSNDelegate = null;
         }
     }
-
 }

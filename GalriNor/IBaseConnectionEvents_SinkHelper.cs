@@ -3,54 +3,6 @@ using System.Runtime.InteropServices;
 namespace GalriNor
 {
     /// <summary>
-    /// Receives IClozeEvents calls from the COM source and forwards each one to whichever delegate
-    /// is attached; events with no delegate are dropped silently.
-    /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    [ClassInterface(ClassInterfaceType.None)]
-    public sealed class IClozeEvents_SinkHelper : IClozeEvents
-    {
-        public IClozeEvents_KeyStatusEventHandler m_KeyStatusDelegate;
-
-        public IClozeEvents_KeyStatusSNEventHandler m_KeyStatusSNDelegate;
-
-        /// <summary>
-        /// Connection cookie for this sink, zero until a connection is made; it is needed to detach
-        /// the sink from the source later.
-        /// </summary>
-        public int m_dwCookie;
-
-        public void KeyStatus(string m, int b, string T, double Nseq)
-        {
-            // The source can raise events before any handler is attached, so a null delegate is
-            // skipped rather than invoked.
-            if (m_KeyStatusDelegate != null)
-            {
-                m_KeyStatusDelegate(m, b, T, Nseq);
-            }
-        }
-
-        public void KeyStatusSN(string m, string b, string T, double Nseq)
-        {
-            if (m_KeyStatusSNDelegate != null)
-            {
-                m_KeyStatusSNDelegate(m, b, T, Nseq);
-            }
-        }
-
-        /// <summary>
-        /// Internal, so only code in this assembly creates sinks; each starts unconnected with no
-        /// handlers.
-        /// </summary>
-        internal IClozeEvents_SinkHelper()
-        {
-            m_dwCookie = 0;
-            m_KeyStatusDelegate = null;
-            m_KeyStatusSNDelegate = null;
-        }
-    }
-
-    /// <summary>
     /// Same forwarding pattern for receiver connection events: online status, raw output and input
     /// data, and debug messages.
     /// </summary>

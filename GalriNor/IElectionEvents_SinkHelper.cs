@@ -5,46 +5,6 @@ namespace GalriNor
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// Receives COM event callbacks for IGradeEvents and forwards each one to the delegate stored
-    /// for it; a callback whose delegate is null is dropped without error.
-    /// </summary>
-    [ClassInterface(ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public sealed class IGradeEvents_SinkHelper : IGradeEvents
-    {
-        public IGradeEvents_KeyStatusEventHandler m_KeyStatusDelegate;
-        public IGradeEvents_KeyStatusSNEventHandler m_KeyStatusSNDelegate;
-        /// <summary>
-        /// Starts at zero; the value itself is only stored here, and no shown code reads it.
-        /// </summary>
-        public int m_dwCookie;
-
-        public void KeyStatus(string a, int b, string c)
-        {
-            // The null check lets the component fire events the host never subscribed to; without
-            // it an unsubscribed event would throw inside the callback and the exception would
-            // surface on the COM side.
-            if (this.m_KeyStatusDelegate != null)
-                this.m_KeyStatusDelegate(a, b, c);
-        }
-
-        public void KeyStatusSN(string a, string b, string c, double d)
-        {
-            if (this.m_KeyStatusSNDelegate != null)
-                this.m_KeyStatusSNDelegate(a, b, c, d);
-        }
-
-        /// <summary>
-        /// Internal, so instances can only be created inside this assembly.
-        /// </summary>
-        internal IGradeEvents_SinkHelper()
-        {
-            this.m_dwCookie = 0;
-            this.m_KeyStatusDelegate = null;
-            this.m_KeyStatusSNDelegate = null;
-        }
-    }
-
-    /// <summary>
     /// Same forwarding pattern for IElectionEvents: eight events, each with its own delegate field,
     /// each silently ignored while that field is null.
     /// </summary>
@@ -131,37 +91,6 @@ namespace GalriNor
             this.m_DataDownloadSNDelegate = null;
             this.m_BallotesDownloadDelegate = null;
             this.m_BallotesDownloadSNDelegate = null;
-        }
-    }
-
-    /// <summary>
-    /// Same forwarding pattern for IHardwareMonitorEvents; the double arguments are passed on with
-    /// no conversion or range check.
-    /// </summary>
-    [ClassInterface(ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public sealed class IHardwareMonitorEvents_SinkHelper : IHardwareMonitorEvents
-    {
-        public IHardwareMonitorEvents_KeyStatusEventHandler m_KeyStatusDelegate;
-        public IHardwareMonitorEvents_KeyStatusSNEventHandler m_KeyStatusSNDelegate;
-        public int m_dwCookie;
-
-        public void KeyStatus(string a, int b, int c, int d, double e, int f)
-        {
-            if (this.m_KeyStatusDelegate != null)
-                this.m_KeyStatusDelegate(a, b, c, d, e, f);
-        }
-
-        public void KeyStatusSN(string a, string b, int c, int d, double e, int f, double g)
-        {
-            if (this.m_KeyStatusSNDelegate != null)
-                this.m_KeyStatusSNDelegate(a, b, c, d, e, f, g);
-        }
-
-        internal IHardwareMonitorEvents_SinkHelper()
-        {
-            this.m_dwCookie = 0;
-            this.m_KeyStatusDelegate = null;
-            this.m_KeyStatusSNDelegate = null;
         }
     }
 }

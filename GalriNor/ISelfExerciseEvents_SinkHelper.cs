@@ -3,8 +3,7 @@ namespace GalriNor
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
-    
-    
+
     /// <summary>
     /// Receives the unmanaged DataDownload event and forwards it to the one managed delegate held
     /// in m_DataDownloadDelegate.

@@ -1,0 +1,48 @@
+namespace GalriNor {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Same layout and signatures as the rush-answer sink, but it implements the multiple-choice
+    /// event interface, so the two are not interchangeable.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class IChoicesEvents_SinkHelper : IChoicesEvents {
+
+        public IChoicesEvents_KeyStatusEventHandler m_KeyStatusDelegate;
+
+        public IChoicesEvents_KeyStatusSNEventHandler m_KeyStatusSNDelegate;
+
+        public IChoicesEvents_BaseCmdStatusEventHandler m_BaseCmdStatusDelegate;
+
+        public int m_dwCookie;
+
+        public void KeyStatus(string a, int b, string c, double d) {
+            if ((this.m_KeyStatusDelegate != null)) {
+                this.m_KeyStatusDelegate(a, b, c, d);
+                return;
+            }
+        }
+
+        public void KeyStatusSN(string a, string b, string c, double d) {
+            if ((this.m_KeyStatusSNDelegate != null)) {
+                this.m_KeyStatusSNDelegate(a, b, c, d);
+                return;
+            }
+        }
+
+        public void BaseCmdStatus(string a, int b, int c) {
+            if ((this.m_BaseCmdStatusDelegate != null)) {
+                this.m_BaseCmdStatusDelegate(a, b, c);
+                return;
+            }
+        }
+
+        internal IChoicesEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+            this.m_KeyStatusDelegate = null;
+            this.m_KeyStatusSNDelegate = null;
+            this.m_BaseCmdStatusDelegate = null;
+        }
+    }
+}

@@ -5,8 +5,7 @@ namespace GalriNor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.Expando;
-    
-    
+
     /// <summary>
     /// Bind the BatchEvaluation object to an open BaseConnection through let_BaseConnection before
     /// starting or downloading.

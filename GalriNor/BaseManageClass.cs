@@ -5,8 +5,7 @@ namespace GalriNor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.Expando;
-    
-    
+
     /// <summary>
     /// Works only through the BaseConnection passed to let_BaseConnection. Set that connection
     /// before calling any other member.

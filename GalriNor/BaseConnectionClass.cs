@@ -5,8 +5,7 @@ namespace GalriNor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.Expando;
-    
-    
+
     /// <summary>
     /// Declared with ComImport, so creating it activates the COM class by this GUID and each extern
     /// call goes through COM.

@@ -269,18 +269,15 @@ namespace ProgrammingInteract
             switch (((RadioButton)sender).Name)
             {
                 case "rdGerman":
-                    System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo("de-DE");
-        System.Threading.Thread.CurrentThread.CurrentCulture = ci;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                     SetLanguageDictionary();
                     break;
                 case "rdEnglish":
-                    System.Globalization.CultureInfo ci1 = new System.Globalization.CultureInfo("en-US");
-        System.Threading.Thread.CurrentThread.CurrentCulture = ci1;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                     SetLanguageDictionary();
                     break;
                 default:
-                    System.Globalization.CultureInfo ci2 = new System.Globalization.CultureInfo("en-US");
-        System.Threading.Thread.CurrentThread.CurrentCulture = ci2;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                     SetLanguageDictionary();
                     break;
             }
@@ -288,8 +285,8 @@ namespace ProgrammingInteract
 
         private void Wizard_PageChanged(object sender, RoutedEventArgs e)
         {
-            // The current page is cast to FrameworkElement so its x:Name can pick the branch.
-            switch (((System.Windows.FrameworkElement)((Wizard)sender).CurrentPage).Name)
+            // The current page's x:Name picks the branch.
+            switch (((Wizard)sender).CurrentPage.Name)
             {
                 case "pg_Intro":
                     break;
@@ -473,7 +470,7 @@ namespace ProgrammingInteract
             {
                 if (value.Length == 8)
                 {
-                    double valu2 = Convert.ToDouble(value);
+                    Convert.ToDouble(value);
                     ok = true;
                 }
                 else { System.Windows.MessageBox.Show(this.Resources["msg_Error"].ToString()); }
@@ -504,7 +501,7 @@ namespace ProgrammingInteract
             // The source is detached before the list is reattached so the grid regenerates its
             // columns.
             grdData.ItemsSource = null;
-            CountText = ((TextBlock)this.FindName("Count")).Text;
+            CountText = Count.Text;
             if (Convert.ToBoolean(chkoldGalriNor.IsChecked))
             {
                 hwtest.Mode = 0;

@@ -32,7 +32,7 @@ namespace GalriNor
             // takes 16 bytes.
             Guid g = new Guid(new byte[] { 4, 113, 38, 63, 39, 219, 187, 70, 132, 40, 1, 236, 132, 102, 154, 174 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

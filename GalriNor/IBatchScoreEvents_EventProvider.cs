@@ -81,7 +81,7 @@ namespace GalriNor
           IConnectionPoint point = null;
           Guid guid = new Guid(new byte[] { 0xf5, 0x40, 0x4c, 0x2d, 0xe5, 0x2c, 0x11, 0x41, 0xad, 0xab, 0x53, 0x40, 0xe9, 0x98, 0xf5, 0xa6 });
           this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-          this.m_ConnectionPoint = (IConnectionPoint)point;
+          this.m_ConnectionPoint = point;
           // A fresh list is created on every connect because the last removal sets it to null.
           this.m_aEventSinkHelpers = new ArrayList();
       }

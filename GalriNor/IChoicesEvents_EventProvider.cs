@@ -28,7 +28,7 @@ namespace GalriNor
 			,(byte)164,(byte)143,(byte)203,(byte)53,(byte)92,(byte)114,(byte)109,(byte)9});
 			// The connection point is looked up on the first subscription, not in the constructor.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp_ConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp_ConnectionPoint;
+			m_ConnectionPoint = tmp_ConnectionPoint;
 			// The sink list is created together with the connection point, so both are set or both
 			// are null. The remove_ methods treat a null list as meaning nothing is advised.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

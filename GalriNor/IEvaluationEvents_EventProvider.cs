@@ -37,7 +37,7 @@ namespace GalriNor
             // The lookup uses the evaluation event source IID. The list is recreated alongside it
             // so both fields change together.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_IEvaluationEvents_Event, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 

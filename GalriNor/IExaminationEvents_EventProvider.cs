@@ -24,7 +24,7 @@ internal sealed partial class IExaminationEvents_EventProvider : IExaminationEve
     // The identifier of the event interface whose connection point is requested.
     System.Guid guid = new System.Guid(new byte[] { 0xfe,0x2b,0x0,0x54,0x72,0xd3,0x9,0x48,0x99,0xb3,0x49,0xf9,0xf8,0x22,0xd0,0xb4 });
     m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pRetVal);
-    m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pRetVal;
+    m_ConnectionPoint = pRetVal;
     m_aEventSinkHelpers = new System.Collections.ArrayList();
   }
   /// <summary>

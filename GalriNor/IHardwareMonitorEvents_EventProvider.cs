@@ -33,7 +33,7 @@ namespace GalriNor
             Guid riid = new Guid(new byte[] { 0x19, 0x6c, 0x47, 0x1f, 0xa0, 0x10, 0xdb, 0x42, 0xa5, 0x3e, 0x1b, 0xd9, 0xb3, 0x7e, 0xcf, 0x7f });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCPOut);
 
-            m_ConnectionPoint = (IConnectionPoint)pCPOut;
+            m_ConnectionPoint = pCPOut;
             // The list and the connection point are always set together here and cleared together
             // when the last sink goes.
             m_aEventSinkHelpers = new ArrayList();

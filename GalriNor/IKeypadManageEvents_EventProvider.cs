@@ -22,7 +22,7 @@ namespace GalriNor
             // below.
             Guid g = new Guid(new byte[] { 244, 98, 52, 87, 110, 149, 19, 76, 140, 205, 184, 11, 195, 166, 229, 203 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -38,7 +38,7 @@ namespace GalriNor
             // The IID must be the one the component declares for its message event source, or no
             // connection point is found.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_IMessageEvents_Event, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -33,7 +33,7 @@ namespace GalriNor
             Guid riid = new Guid(new byte[] { 0x8f, 0x38, 0x6f, 0x37, 0x59, 0x63, 0x44, 0x40, 0x84, 0xd0, 0xf9, 0x5d, 0xea, 0xa5, 0x0e, 0xfe });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCPOut);
 
-            m_ConnectionPoint = (IConnectionPoint)pCPOut;
+            m_ConnectionPoint = pCPOut;
             // The list and connection point are created together here and set to null together
             // once the last sink of any event is removed.
             m_aEventSinkHelpers = new ArrayList();

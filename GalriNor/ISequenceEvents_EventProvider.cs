@@ -39,7 +39,7 @@ namespace GalriNor
             // is used. If the component does not support the IID, the interop call surfaces the
             // failing HRESULT as an exception.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_ISequenceEvents_Event, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // A new empty list is created together with the connection point. This keeps the rule
             // that both fields are either set or null.
             m_aEventSinkHelpers = new ArrayList();

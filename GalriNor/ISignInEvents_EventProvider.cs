@@ -46,8 +46,7 @@ namespace GalriNor
 			m_ConnectionPointContainer.FindConnectionPoint(
 						ref uidCPGUID, out tempCP);
 			
-			m_ConnectionPoint = 
-                    (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempCP;
+			m_ConnectionPoint = tempCP;
 
 			// A fresh list is made on every Init. Init runs only while m_ConnectionPoint is null,
 			// which means before the first handler is added or after the last one has been
@@ -82,7 +81,7 @@ namespace GalriNor
 				int nCookie;
 				// Advise runs before the sink is stored. If it throws, the list is unchanged and
 				// no cookie is kept.
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				// The cookie is the only way to Unadvise this particular sink later.
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyStatusDelegate = handler;
@@ -174,7 +173,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyAuthorizeDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -244,7 +243,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_BackgroundSignInStatusDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -314,7 +313,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyPressStatusDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -383,7 +382,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyLoginStatusDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -453,7 +452,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_DynamicIDDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -523,7 +522,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyLoginHardInfoDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -594,7 +593,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyAuthorizeSNDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -663,7 +662,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyLoginStatusSNDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -732,7 +731,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyStatusSNDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -802,7 +801,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyLoginInfoSNDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -871,7 +870,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyLoginHardInfoExDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -940,7 +939,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_KeyStatusUID2Delegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);
@@ -1009,7 +1008,7 @@ namespace GalriNor
 				ISignInEvents_SinkHelper eventSink = 
 					     new ISignInEvents_SinkHelper();
 				int nCookie;
-				m_ConnectionPoint.Advise((object)eventSink, out nCookie);
+				m_ConnectionPoint.Advise(eventSink, out nCookie);
 				eventSink.m_dwCookie = nCookie;
 				eventSink.m_BaseCmdStatusDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSink);

@@ -33,7 +33,7 @@ namespace GalriNor
             Guid riid = new Guid(new byte[] { 0xe7, 0xcf, 0xfa, 0xc8, 0xfb, 0xe2, 0x61, 0x4c, 0x88, 0xa4, 0x72, 0x0e, 0x77, 0x5b, 0xb8, 0x35 });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCPOut);
 
-            m_ConnectionPoint = (IConnectionPoint)pCPOut;
+            m_ConnectionPoint = pCPOut;
             // A new, empty list goes with each connection point obtained. Both are reset to null
             // together when the last sink is removed.
             m_aEventSinkHelpers = new ArrayList();

@@ -29,7 +29,7 @@ namespace GalriNor
 			// As in the IChoicesEvents provider, the lookup happens on first subscription, and the
 			// list and connection point are set together.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp_ConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp_ConnectionPoint;
+			m_ConnectionPoint = tmp_ConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -20,38 +20,38 @@ namespace GalriNor
 
         public int m_dwCookie;
 
-        public void BaseOnLine(int type, int value)
+        public void BaseOnLine(int BaseID, int BaseState)
         {
             if (m_BaseOnLineDelegate != null)
             {
-                m_BaseOnLineDelegate(type, value);
+                m_BaseOnLineDelegate(BaseID, BaseState);
             }
         }
 
         /// <summary>
         /// The payload is passed on as a plain object, with no conversion or copying here.
         /// </summary>
-        public void OutputData(object Out)
+        public void OutputData(object DataBuf)
         {
             if (m_OutputDataDelegate != null)
             {
-                m_OutputDataDelegate(Out);
+                m_OutputDataDelegate(DataBuf);
             }
         }
 
-        public void InputData(object Intput)
+        public void InputData(object DataBuf)
         {
             if (m_InputDataDelegate != null)
             {
-                m_InputDataDelegate(Intput);
+                m_InputDataDelegate(DataBuf);
             }
         }
 
-        public void DebugDate(int DebugBit, int Level, string DebugDate)
+        public void DebugDate(int BaseID, int DataType, string DataValue)
         {
             if (m_DebugDateDelegate != null)
             {
-                m_DebugDateDelegate(DebugBit, Level, DebugDate);
+                m_DebugDateDelegate(BaseID, DataType, DataValue);
             }
         }
 

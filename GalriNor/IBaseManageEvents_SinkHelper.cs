@@ -111,92 +111,92 @@ namespace GalriNor
         /// Each method below calls its delegate only when one is set and otherwise does nothing; no
         /// method reports to the base whether the event was handled.
         /// </summary>
-        public void BasicFeature(int a, int b, int c, int d, int e, int f)
+        public void BasicFeature(int BaseID, int KeyReportMode, int KeyOffTime, int BackLightMode, int BuzzerMode, int CommitMode)
         {
             if ((this.m_BasicFeatureDelegate != null))
             {
-                this.m_BasicFeatureDelegate(a, b, c, d, e, f);
+                this.m_BasicFeatureDelegate(BaseID, KeyReportMode, KeyOffTime, BackLightMode, BuzzerMode, CommitMode);
                 return;
             }
         }
 
-        public void BaseConfig(int a, int b, int c, int d, int e)
+        public void BaseConfig(int BaseID, int BaseChannel, int KeyIDMin, int KeyIDMax, int RFPower)
         {
             if ((this.m_BaseConfigDelegate != null))
             {
-                this.m_BaseConfigDelegate(a, b, c, d, e);
+                this.m_BaseConfigDelegate(BaseID, BaseChannel, KeyIDMin, KeyIDMax, RFPower);
                 return;
             }
         }
 
-        public void BaseModelInfo(int a, int b, int c, int d, string e)
+        public void BaseModelInfo(int BaseID, int HModel, int HVer, int SVer, string HSerial)
         {
             if ((this.m_BaseModelInfoDelegate != null))
             {
-                this.m_BaseModelInfoDelegate(a, b, c, d, e);
+                this.m_BaseModelInfoDelegate(BaseID, HModel, HVer, SVer, HSerial);
                 return;
             }
         }
 
-        public void BaseSoftDog(int a, string b, string c)
+        public void BaseSoftDog(int BaseID, string UserPart1, string UserPart2)
         {
             if ((this.m_BaseSoftDogDelegate != null))
             {
-                this.m_BaseSoftDogDelegate(a, b, c);
+                this.m_BaseSoftDogDelegate(BaseID, UserPart1, UserPart2);
                 return;
             }
         }
 
-        public void MatchStatus(int a, int b, int c, int d, string e)
+        public void MatchStatus(int KeyID, int HModel, int HVer, int SVer, string HSerial)
         {
             if ((this.m_MatchStatusDelegate != null))
             {
-                this.m_MatchStatusDelegate(a, b, c, d, e);
+                this.m_MatchStatusDelegate(KeyID, HModel, HVer, SVer, HSerial);
                 return;
             }
         }
 
-        public void ChannelEvaluate(int a, int b, int c, int d)
+        public void ChannelEvaluate(int BaseID, int ChannelNo, int RssiMax, int RssiAvg)
         {
             if ((this.m_ChannelEvaluateDelegate != null))
             {
-                this.m_ChannelEvaluateDelegate(a, b, c, d);
+                this.m_ChannelEvaluateDelegate(BaseID, ChannelNo, RssiMax, RssiAvg);
                 return;
             }
         }
 
-        public void BaseIPAddress(int a, string b)
+        public void BaseIPAddress(int BaseID, string Address)
         {
             if ((this.m_BaseIPAddressDelegate != null))
             {
-                this.m_BaseIPAddressDelegate(a, b);
+                this.m_BaseIPAddressDelegate(BaseID, Address);
                 return;
             }
         }
 
-        public void BaseMACAddress(int a, string b)
+        public void BaseMACAddress(int BaseID, string Address)
         {
             if ((this.m_BaseMACAddressDelegate != null))
             {
-                this.m_BaseMACAddressDelegate(a, b);
+                this.m_BaseMACAddressDelegate(BaseID, Address);
                 return;
             }
         }
 
-        public void BaseMatchCode(int a, string b)
+        public void BaseMatchCode(int BaseID, string MatchCode)
         {
             if ((this.m_BaseMatchCodeDelegate != null))
             {
-                this.m_BaseMatchCodeDelegate(a, b);
+                this.m_BaseMatchCodeDelegate(BaseID, MatchCode);
                 return;
             }
         }
 
-        public void BaseAddConfig(int a, int b, string c)
+        public void BaseAddConfig(int BaseID, int MatchMode, string BaseName)
         {
             if ((this.m_BaseAddConfigDelegate != null))
             {
-                this.m_BaseAddConfigDelegate(a, b, c);
+                this.m_BaseAddConfigDelegate(BaseID, MatchMode, BaseName);
                 return;
             }
         }
@@ -205,74 +205,74 @@ namespace GalriNor
         /// Booleans arrive already converted from the COM boolean type by the interop layer, so
         /// handlers get ordinary bool values.
         /// </summary>
-        public void BaseMultichannel(int a, bool b, bool c, int d, int e, int f, int g, int h)
+        public void BaseMultichannel(int BaseID, bool EnabledRelay, bool EnabledKeypadApplyRelay, int ChannelNumber, int Channel1, int Channel2, int Channel3, int Channel4)
         {
             if ((this.m_BaseMultichannelDelegate != null))
             {
-                this.m_BaseMultichannelDelegate(a, b, c, d, e, f, g, h);
+                this.m_BaseMultichannelDelegate(BaseID, EnabledRelay, EnabledKeypadApplyRelay, ChannelNumber, Channel1, Channel2, Channel3, Channel4);
                 return;
             }
         }
 
-        public void BaseEnabledMobileBase(int a, bool b)
+        public void BaseEnabledMobileBase(int BaseID, bool Enabled)
         {
             if ((this.m_BaseEnabledMobileBaseDelegate != null))
             {
-                this.m_BaseEnabledMobileBaseDelegate(a, b);
+                this.m_BaseEnabledMobileBaseDelegate(BaseID, Enabled);
                 return;
             }
         }
 
-        public void BaseSubnetMask(int a, string b)
+        public void BaseSubnetMask(int BaseID, string Mask)
         {
             if ((this.m_BaseSubnetMaskDelegate != null))
             {
-                this.m_BaseSubnetMaskDelegate(a, b);
+                this.m_BaseSubnetMaskDelegate(BaseID, Mask);
                 return;
             }
         }
 
-        public void BaseGatewayAddress(int a, string b)
+        public void BaseGatewayAddress(int BaseID, string Address)
         {
             if ((this.m_BaseGatewayAddressDelegate != null))
             {
-                this.m_BaseGatewayAddressDelegate(a, b);
+                this.m_BaseGatewayAddressDelegate(BaseID, Address);
                 return;
             }
         }
 
-        public void KeyLanguage(int a, int b)
+        public void KeyLanguage(int BaseID, int Language)
         {
             if ((this.m_KeyLanguageDelegate != null))
             {
-                this.m_KeyLanguageDelegate(a, b);
+                this.m_KeyLanguageDelegate(BaseID, Language);
                 return;
             }
         }
 
-        public void KeyVibration(int a, int b)
+        public void KeyVibration(int BaseID, int Vibration)
         {
             if ((this.m_KeyVibrationDelegate != null))
             {
-                this.m_KeyVibrationDelegate(a, b);
+                this.m_KeyVibrationDelegate(BaseID, Vibration);
                 return;
             }
         }
 
-        public void CheckCodeFirst(int a, int b)
+        public void CheckCodeFirst(int BaseID, int CheckMode)
         {
             if ((this.m_CheckCodeFirstDelegate != null))
             {
-                this.m_CheckCodeFirstDelegate(a, b);
+                this.m_CheckCodeFirstDelegate(BaseID, CheckMode);
                 return;
             }
         }
 
-        public void RouterName(int a, int b, string c)
+        public void RouterName(int BaseID, int BaseMode, string RouterName)
         {
             if ((this.m_RouterNameDelegate != null))
             {
-                this.m_RouterNameDelegate(a, b, c);
+                this.m_RouterNameDelegate(BaseID, BaseMode, RouterName);
                 return;
             }
         }
@@ -281,29 +281,29 @@ namespace GalriNor
         /// The string argument is passed through as received; this class neither copies nor clears
         /// it after the handler returns.
         /// </summary>
-        public void RouterPwd(int a, int b, int c, string d)
+        public void RouterPwd(int BaseID, int AuthMode, int EncryMode, string RouterPwd)
         {
             if ((this.m_RouterPwdDelegate != null))
             {
-                this.m_RouterPwdDelegate(a, b, c, d);
+                this.m_RouterPwdDelegate(BaseID, AuthMode, EncryMode, RouterPwd);
                 return;
             }
         }
 
-        public void ChannelInterference(int a, int b)
+        public void ChannelInterference(int BaseID, int ChannelNo)
         {
             if ((this.m_ChannelInterferenceDelegate != null))
             {
-                this.m_ChannelInterferenceDelegate(a, b);
+                this.m_ChannelInterferenceDelegate(BaseID, ChannelNo);
                 return;
             }
         }
 
-        public void ChannelAutoChange(int a, int b)
+        public void ChannelAutoChange(int BaseID, int ChannelNo)
         {
             if ((this.m_ChannelAutoChangeDelegate != null))
             {
-                this.m_ChannelAutoChangeDelegate(a, b);
+                this.m_ChannelAutoChangeDelegate(BaseID, ChannelNo);
                 return;
             }
         }
@@ -312,47 +312,47 @@ namespace GalriNor
         /// Like MatchStatusEx, this carries three strings that the handler receives as they came,
         /// null included, since there are no checks here.
         /// </summary>
-        public void BaseModelInfoEx(int a, int b, string c, string d, string e)
+        public void BaseModelInfoEx(int BaseID, int HModel, string HVer, string SVer, string HSerial)
         {
             if ((this.m_BaseModelInfoExDelegate != null))
             {
-                this.m_BaseModelInfoExDelegate(a, b, c, d, e);
+                this.m_BaseModelInfoExDelegate(BaseID, HModel, HVer, SVer, HSerial);
                 return;
             }
         }
 
-        public void KeyIDHide(int a, int b)
+        public void KeyIDHide(int BaseID, int KeyIDHide)
         {
             if ((this.m_KeyIDHideDelegate != null))
             {
-                this.m_KeyIDHideDelegate(a, b);
+                this.m_KeyIDHideDelegate(BaseID, KeyIDHide);
                 return;
             }
         }
 
-        public void KeySharesShow(int a, int b)
+        public void KeySharesShow(int BaseID, int SharesShow)
         {
             if ((this.m_KeySharesShowDelegate != null))
             {
-                this.m_KeySharesShowDelegate(a, b);
+                this.m_KeySharesShowDelegate(BaseID, SharesShow);
                 return;
             }
         }
 
-        public void MatchStatusEx(int a, int b, string c, string d, string e)
+        public void MatchStatusEx(int KeyID, int HModel, string HVer, string SVer, string HSerial)
         {
             if ((this.m_MatchStatusExDelegate != null))
             {
-                this.m_MatchStatusExDelegate(a, b, c, d, e);
+                this.m_MatchStatusExDelegate(KeyID, HModel, HVer, SVer, HSerial);
                 return;
             }
         }
 
-        public void BaseBootLoader(int a, int b)
+        public void BaseBootLoader(int BaseID, int LoaderState)
         {
             if ((this.m_BaseBootLoaderDelegate != null))
             {
-                this.m_BaseBootLoaderDelegate(a, b);
+                this.m_BaseBootLoaderDelegate(BaseID, LoaderState);
                 return;
             }
         }

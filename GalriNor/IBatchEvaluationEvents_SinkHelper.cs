@@ -26,40 +26,40 @@ namespace GalriNor
         public int m_dwCookie;
 
         
-        public void KeyStatus(string a, int b, int c, string d)
+        public void KeyStatus(string BaseTag, int KeyID, int CommitOK, string KeyValue)
         {
             // A null delegate means no handler is attached, so the event is ignored instead of
             // raising NullReferenceException.
             if (m_KeyStatusDelegate != null)
             {
-                m_KeyStatusDelegate(a, b, c, d);
+                m_KeyStatusDelegate(BaseTag, KeyID, CommitOK, KeyValue);
             }
         }
 
         
-        public void DataDownload(int a, int b, string c)
+        public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
         {
             if (m_DataDownloadDelegate != null)
             {
-                m_DataDownloadDelegate(a, b, c);
+                m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
             }
         }
 
         
-        public void KeyStatusSN(string a, string b, int c, string d)
+        public void KeyStatusSN(string BaseTag, string KeySN, int CommitOK, string KeyValue)
         {
             if (m_KeyStatusSNDelegate != null)
             {
-                m_KeyStatusSNDelegate(a, b, c, d);
+                m_KeyStatusSNDelegate(BaseTag, KeySN, CommitOK, KeyValue);
             }
         }
 
         
-        public void DataDownloadSN(string a, int b, string c)
+        public void DataDownloadSN(string KeySN, int DownloadStatus, string DownloadInfo)
         {
             if (m_DataDownloadSNDelegate != null)
             {
-                m_DataDownloadSNDelegate(a, b, c);
+                m_DataDownloadSNDelegate(KeySN, DownloadStatus, DownloadInfo);
             }
         }
 

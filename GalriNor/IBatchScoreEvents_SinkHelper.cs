@@ -44,7 +44,7 @@ namespace GalriNor
         /// Argument names are positional only; their order must match the event interface exactly,
         /// because COM dispatches by slot, not by name.
         /// </summary>
-        public void KeyStatus(string a, int b, int c, string d)
+        public void KeyStatus(string BaseTag, int KeyID, int CommitOK, string KeyValue)
         {
             // Reading the field once into the call is not done here, so if another thread clears
             // the delegate between the check and the call, the call could see null.
@@ -52,7 +52,7 @@ namespace GalriNor
             {
                 // Any exception a handler throws propagates back into the COM caller that raised
                 // the event.
-                this.m_KeyStatusDelegate(a, b, c, d);
+                this.m_KeyStatusDelegate(BaseTag, KeyID, CommitOK, KeyValue);
                 // The return only ends the method early; with no handler the method also just
                 // returns, so both paths give the event source no result.
                 return;
@@ -63,11 +63,11 @@ namespace GalriNor
         /// Same forwarding rule as KeyStatus: nothing is queued, so a download event raised with no
         /// handler attached is lost.
         /// </summary>
-        public void DataDownload(int a, int b, string c)
+        public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
         {
             if ((this.m_DataDownloadDelegate != null))
             {
-                this.m_DataDownloadDelegate(a, b, c);
+                this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
                 return;
             }
         }

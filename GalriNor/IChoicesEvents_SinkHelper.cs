@@ -17,23 +17,23 @@ namespace GalriNor {
 
         public int m_dwCookie;
 
-        public void KeyStatus(string a, int b, string c, double d) {
+        public void KeyStatus(string BaseTag, int KeyID, string KeyValue, double KeyTime) {
             if ((this.m_KeyStatusDelegate != null)) {
-                this.m_KeyStatusDelegate(a, b, c, d);
+                this.m_KeyStatusDelegate(BaseTag, KeyID, KeyValue, KeyTime);
                 return;
             }
         }
 
-        public void KeyStatusSN(string a, string b, string c, double d) {
+        public void KeyStatusSN(string BaseTag, string KeySN, string KeyValue, double KeyTime) {
             if ((this.m_KeyStatusSNDelegate != null)) {
-                this.m_KeyStatusSNDelegate(a, b, c, d);
+                this.m_KeyStatusSNDelegate(BaseTag, KeySN, KeyValue, KeyTime);
                 return;
             }
         }
 
-        public void BaseCmdStatus(string a, int b, int c) {
+        public void BaseCmdStatus(string BaseTag, int CmdType, int CmdStatus) {
             if ((this.m_BaseCmdStatusDelegate != null)) {
-                this.m_BaseCmdStatusDelegate(a, b, c);
+                this.m_BaseCmdStatusDelegate(BaseTag, CmdType, CmdStatus);
                 return;
             }
         }

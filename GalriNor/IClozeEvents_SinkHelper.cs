@@ -20,21 +20,21 @@ namespace GalriNor
         /// </summary>
         public int m_dwCookie;
 
-        public void KeyStatus(string m, int b, string T, double Nseq)
+        public void KeyStatus(string BaseTag, int KeyID, string KeyValue, double KeyTime)
         {
             // The source can raise events before any handler is attached, so a null delegate is
             // skipped rather than invoked.
             if (m_KeyStatusDelegate != null)
             {
-                m_KeyStatusDelegate(m, b, T, Nseq);
+                m_KeyStatusDelegate(BaseTag, KeyID, KeyValue, KeyTime);
             }
         }
 
-        public void KeyStatusSN(string m, string b, string T, double Nseq)
+        public void KeyStatusSN(string BaseTag, string KeySN, string KeyValue, double KeyTime)
         {
             if (m_KeyStatusSNDelegate != null)
             {
-                m_KeyStatusSNDelegate(m, b, T, Nseq);
+                m_KeyStatusSNDelegate(BaseTag, KeySN, KeyValue, KeyTime);
             }
         }
 

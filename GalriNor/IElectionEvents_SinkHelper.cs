@@ -25,56 +25,56 @@ namespace GalriNor
         public IElectionEvents_BallotesDownloadSNEventHandler m_BallotesDownloadSNDelegate;
         public int m_dwCookie;
 
-        public void KeyStatus(string a, int b, int c, string d)
+        public void KeyStatus(string BaseTag, int KeyID, int CommitOK, string KeyValue)
         {
             if (this.m_KeyStatusDelegate != null)
-                this.m_KeyStatusDelegate(a, b, c, d);
+                this.m_KeyStatusDelegate(BaseTag, KeyID, CommitOK, KeyValue);
         }
 
-        public void DataDownload(int a, int b, string c)
+        public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
         {
             if (this.m_DataDownloadDelegate != null)
-                this.m_DataDownloadDelegate(a, b, c);
+                this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
         }
 
-        public void Elector(string a, int b, int c, string d)
+        public void Elector(string BaseTag, int KeyID, int CommitOK, string KeyValue)
         {
             if (this.m_ElectorDelegate != null)
-                this.m_ElectorDelegate(a, b, c, d);
+                this.m_ElectorDelegate(BaseTag, KeyID, CommitOK, KeyValue);
         }
 
         /// <summary>
         /// Arguments pass through unchanged and in the same order; a new handler must keep this
         /// six-argument signature.
         /// </summary>
-        public void Referrer(string a, int b, int c, int d, string e, string f)
+        public void Referrer(string BaseTag, int KeyID, int CommitOK, int ReferrerID, string KeyValue, string ReferrerName)
         {
             if (this.m_ReferrerDelegate != null)
-                this.m_ReferrerDelegate(a, b, c, d, e, f);
+                this.m_ReferrerDelegate(BaseTag, KeyID, CommitOK, ReferrerID, KeyValue, ReferrerName);
         }
 
-        public void KeyStatusSN(string a, string b, int c, string d)
+        public void KeyStatusSN(string BaseTag, string KeySN, int CommitOK, string KeyValue)
         {
             if (this.m_KeyStatusSNDelegate != null)
-                this.m_KeyStatusSNDelegate(a, b, c, d);
+                this.m_KeyStatusSNDelegate(BaseTag, KeySN, CommitOK, KeyValue);
         }
 
-        public void DataDownloadSN(string a, int b, string c)
+        public void DataDownloadSN(string KeySN, int DownloadStatus, string DownloadInfo)
         {
             if (this.m_DataDownloadSNDelegate != null)
-                this.m_DataDownloadSNDelegate(a, b, c);
+                this.m_DataDownloadSNDelegate(KeySN, DownloadStatus, DownloadInfo);
         }
 
-        public void BallotesDownload(int a, int b, string c)
+        public void BallotesDownload(int KeyID, int DownloadStatus, string DownloadInfo)
         {
             if (this.m_BallotesDownloadDelegate != null)
-                this.m_BallotesDownloadDelegate(a, b, c);
+                this.m_BallotesDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
         }
 
-        public void BallotesDownloadSN(string a, int b, string c)
+        public void BallotesDownloadSN(string KeySN, int DownloadStatus, string DownloadInfo)
         {
             if (this.m_BallotesDownloadSNDelegate != null)
-                this.m_BallotesDownloadSNDelegate(a, b, c);
+                this.m_BallotesDownloadSNDelegate(KeySN, DownloadStatus, DownloadInfo);
         }
 
         /// <summary>

@@ -16,32 +16,32 @@ namespace GalriNor
 		public IEvaluationEvents_KeyStatusSNEventHandler m_KeyStatusSNDelegate;
 		public IEvaluationEvents_DataDownloadSNEventHandler m_DataDownloadSNDelegate;
 		public int m_dwCookie;
-		public void KeyStatus(System.String a, System.Int32 b, System.String c)
+		public void KeyStatus(System.String BaseTag, System.Int32 KeyID, System.String KeyValue)
 		{
 			if (m_KeyStatusDelegate != null)
 			{
-				m_KeyStatusDelegate(a ,b ,c);
+				m_KeyStatusDelegate(BaseTag ,KeyID ,KeyValue);
 			}
 		}
-		public void DataDownload(System.Int32 a, System.Int32 b, System.String c)
+		public void DataDownload(System.Int32 KeyID, System.Int32 DownloadStatus, System.String DownloadInfo)
 		{
 			if (m_DataDownloadDelegate != null)
 			{
-				m_DataDownloadDelegate(a ,b ,c);
+				m_DataDownloadDelegate(KeyID ,DownloadStatus ,DownloadInfo);
 			}
 		}
-		public void KeyStatusSN(System.String a, System.String b, System.String c, System.Double d)
+		public void KeyStatusSN(System.String BaseTag, System.String KeySN, System.String KeyValue, System.Double KeyTime)
 		{
 			if (m_KeyStatusSNDelegate != null)
 			{
-				m_KeyStatusSNDelegate(a ,b ,c ,d);
+				m_KeyStatusSNDelegate(BaseTag ,KeySN ,KeyValue ,KeyTime);
 			}
 		}
-		public void DataDownloadSN(System.String a, System.Int32 b, System.String c)
+		public void DataDownloadSN(System.String KeySN, System.Int32 DownloadStatus, System.String DownloadInfo)
 		{
 			if (m_DataDownloadSNDelegate != null)
 			{
-				m_DataDownloadSNDelegate(a ,b ,c);
+				m_DataDownloadSNDelegate(KeySN ,DownloadStatus ,DownloadInfo);
 			}
 		}
 

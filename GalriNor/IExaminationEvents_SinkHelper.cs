@@ -36,11 +36,11 @@ namespace GalriNor
         /// </summary>
         public int m_dwCookie;
 
-        public void ExamProgress(string a, int b, int c, int d, int e, int f)
+        public void ExamProgress(string BaseTag, int KeyID, int QuestionNumber, int Done, int ChangeTimes, int Seconds)
         {
             if (this.m_ExamProgressDelegate != null)
             {
-                this.m_ExamProgressDelegate(a, b, c, d, e, f);
+                this.m_ExamProgressDelegate(BaseTag, KeyID, QuestionNumber, Done, ChangeTimes, Seconds);
                 return;
             }
         }
@@ -49,22 +49,22 @@ namespace GalriNor
         /// The object argument is passed to the handler as received, with no conversion or copy
         /// made here.
         /// </summary>
-        public void ExamResult(int a, int b, string c, object d)
+        public void ExamResult(int KeyID, int ExamID, string KeyValue, object DataBuf)
         {
             if (this.m_ExamResultDelegate != null)
             {
                 // Exceptions thrown by the handler pass back into the COM event source that raised
                 // the event.
-                this.m_ExamResultDelegate(a, b, c, d);
+                this.m_ExamResultDelegate(KeyID, ExamID, KeyValue, DataBuf);
                 return;
             }
         }
 
-        public void ClearCounter(int a)
+        public void ClearCounter(int KeyID)
         {
             if (this.m_ClearCounterDelegate != null)
             {
-                this.m_ClearCounterDelegate(a);
+                this.m_ClearCounterDelegate(KeyID);
                 return;
             }
         }
@@ -72,11 +72,11 @@ namespace GalriNor
         /// <summary>
         /// The bool argument is passed on exactly as it arrives from the source.
         /// </summary>
-        public void SubmittedAdvance(int a, bool b)
+        public void SubmittedAdvance(int KeyID, bool Enable)
         {
             if (this.m_SubmittedAdvanceDelegate != null)
             {
-                this.m_SubmittedAdvanceDelegate(a, b);
+                this.m_SubmittedAdvanceDelegate(KeyID, Enable);
                 return;
             }
         }
@@ -84,65 +84,65 @@ namespace GalriNor
         /// <summary>
         /// The double argument is passed on exactly as it arrives, with no rounding here.
         /// </summary>
-        public void SubmittedDataSN(string a, string b, int c, string d, double e)
+        public void SubmittedDataSN(string BaseTag, string KeySN, int QuestionNumber, string KeyValue, double KeyTime)
         {
             if (this.m_SubmittedDataSNDelegate != null)
             {
-                this.m_SubmittedDataSNDelegate(a, b, c, d, e);
+                this.m_SubmittedDataSNDelegate(BaseTag, KeySN, QuestionNumber, KeyValue, KeyTime);
                 return;
             }
         }
 
-        public void OneQustionResult(string a, int b, int c, string d, double e)
+        public void OneQustionResult(string BaseTag, int KeyID, int QuestionNumber, string KeyValue, double KeyTime)
         {
             if (this.m_OneQustionResultDelegate != null)
             {
-                this.m_OneQustionResultDelegate(a, b, c, d, e);
+                this.m_OneQustionResultDelegate(BaseTag, KeyID, QuestionNumber, KeyValue, KeyTime);
                 return;
             }
         }
 
-        public void DataDownload(int a, int b, string c)
+        public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
         {
             if (this.m_DataDownloadDelegate != null)
             {
-                this.m_DataDownloadDelegate(a, b, c);
+                this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
                 return;
             }
         }
 
-        public void ExamProgressSN(string a, string b, int c, int d, int e, int f)
+        public void ExamProgressSN(string BaseTag, string KeySN, int QuestionNumber, int Done, int ChangeTimes, int Seconds)
         {
             if (this.m_ExamProgressSNDelegate != null)
             {
-                this.m_ExamProgressSNDelegate(a, b, c, d, e, f);
+                this.m_ExamProgressSNDelegate(BaseTag, KeySN, QuestionNumber, Done, ChangeTimes, Seconds);
                 return;
             }
         }
 
-        public void ExamResultSN(string a, int b, string c, object d)
+        public void ExamResultSN(string KeySN, int ExamID, string KeyValue, object DataBuf)
         {
             if (this.m_ExamResultSNDelegate != null)
             {
-                this.m_ExamResultSNDelegate(a, b, c, d);
+                this.m_ExamResultSNDelegate(KeySN, ExamID, KeyValue, DataBuf);
                 return;
             }
         }
 
-        public void DataDownloadSN(string a, int b, string c)
+        public void DataDownloadSN(string KeySN, int DownloadStatus, string DownloadInfo)
         {
             if (this.m_DataDownloadSNDelegate != null)
             {
-                this.m_DataDownloadSNDelegate(a, b, c);
+                this.m_DataDownloadSNDelegate(KeySN, DownloadStatus, DownloadInfo);
                 return;
             }
         }
 
-        public void BaseCmdStatus(string a, int b, int c)
+        public void BaseCmdStatus(string BaseTag, int CmdType, int CmdStatus)
         {
             if (this.m_BaseCmdStatusDelegate != null)
             {
-                this.m_BaseCmdStatusDelegate(a, b, c);
+                this.m_BaseCmdStatusDelegate(BaseTag, CmdType, CmdStatus);
                 return;
             }
         }

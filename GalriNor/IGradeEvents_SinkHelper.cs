@@ -18,19 +18,19 @@ namespace GalriNor
         /// </summary>
         public int m_dwCookie;
 
-        public void KeyStatus(string a, int b, string c)
+        public void KeyStatus(string BaseTag, int KeyID, string KeyValue)
         {
             // The null check lets the component fire events the host never subscribed to; without
             // it an unsubscribed event would throw inside the callback and the exception would
             // surface on the COM side.
             if (this.m_KeyStatusDelegate != null)
-                this.m_KeyStatusDelegate(a, b, c);
+                this.m_KeyStatusDelegate(BaseTag, KeyID, KeyValue);
         }
 
-        public void KeyStatusSN(string a, string b, string c, double d)
+        public void KeyStatusSN(string BaseTag, string KeySN, string KeyValue, double KeyTime)
         {
             if (this.m_KeyStatusSNDelegate != null)
-                this.m_KeyStatusSNDelegate(a, b, c, d);
+                this.m_KeyStatusSNDelegate(BaseTag, KeySN, KeyValue, KeyTime);
         }
 
         /// <summary>

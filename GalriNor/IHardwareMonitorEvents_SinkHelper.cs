@@ -15,16 +15,16 @@ namespace GalriNor
         public IHardwareMonitorEvents_KeyStatusSNEventHandler m_KeyStatusSNDelegate;
         public int m_dwCookie;
 
-        public void KeyStatus(string a, int b, int c, int d, double e, int f)
+        public void KeyStatus(string BaseTag, int KeyID, int InputStatus, int ChargeStatus, double BatteryVoltage, int RfIntensity)
         {
             if (this.m_KeyStatusDelegate != null)
-                this.m_KeyStatusDelegate(a, b, c, d, e, f);
+                this.m_KeyStatusDelegate(BaseTag, KeyID, InputStatus, ChargeStatus, BatteryVoltage, RfIntensity);
         }
 
-        public void KeyStatusSN(string a, string b, int c, int d, double e, int f, double g)
+        public void KeyStatusSN(string BaseTag, string KeySN, int InputStatus, int ChargeStatus, double BatteryVoltage, int RfIntensity, double KeyTime)
         {
             if (this.m_KeyStatusSNDelegate != null)
-                this.m_KeyStatusSNDelegate(a, b, c, d, e, f, g);
+                this.m_KeyStatusSNDelegate(BaseTag, KeySN, InputStatus, ChargeStatus, BatteryVoltage, RfIntensity, KeyTime);
         }
 
         internal IHardwareMonitorEvents_SinkHelper()

@@ -34,17 +34,17 @@ namespace GalriNor {
         }
 
         public void KeyMonitorStatus(
-                    string bstrSN, 
-                    int iStatus, 
-                    int iCurrentError, 
-                    int iTotalErrs, 
-                    double dwTimeStamp, 
-                    int iCases) {
+                    string BaseTag, 
+                    int KeyID, 
+                    int InputStatus, 
+                    int ChargeStatus, 
+                    double BatteryVoltage, 
+                    int RfIntensity) {
             // Arguments are passed on in the same order the COM source gives them. Some sibling
             // events order the key and machine serials differently, so handlers must match each
             // delegate's signature.
             if ((m_KeyMonitorStatusDelegate != null)) {
-                this.m_KeyMonitorStatusDelegate(bstrSN, iStatus, iCurrentError, iTotalErrs, dwTimeStamp, iCases);
+                this.m_KeyMonitorStatusDelegate(BaseTag, KeyID, InputStatus, ChargeStatus, BatteryVoltage, RfIntensity);
             }
         }
 

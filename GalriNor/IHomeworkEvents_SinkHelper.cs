@@ -22,30 +22,30 @@ namespace GalriNor {
         /// <summary>
         /// The fourth argument is passed through as object and is not converted here.
         /// </summary>
-        public void HomeworkResult(int a, int b, string c, object d) {
+        public void HomeworkResult(int KeyID, int HomeworkID, string KeyValue, object DataBuf) {
             if ((this.m_HomeworkResultDelegate != null)) {
-                this.m_HomeworkResultDelegate(a, b, c, d);
+                this.m_HomeworkResultDelegate(KeyID, HomeworkID, KeyValue, DataBuf);
                 return;
             }
         }
 
-        public void DataDownload(int a, int b, string c) {
+        public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo) {
             if ((this.m_DataDownloadDelegate != null)) {
-                this.m_DataDownloadDelegate(a, b, c);
+                this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
                 return;
             }
         }
 
-        public void HomeworkResultSN(string a, int b, string c, object d) {
+        public void HomeworkResultSN(string KeySN, int HomeworkID, string KeyValue, object DataBuf) {
             if ((this.m_HomeworkResultSNDelegate != null)) {
-                this.m_HomeworkResultSNDelegate(a, b, c, d);
+                this.m_HomeworkResultSNDelegate(KeySN, HomeworkID, KeyValue, DataBuf);
                 return;
             }
         }
 
-        public void DataDownloadSN(string a, int b, string c) {
+        public void DataDownloadSN(string KeySN, int DownloadStatus, string DownloadInfo) {
             if ((this.m_DataDownloadSNDelegate != null)) {
-                this.m_DataDownloadSNDelegate(a, b, c);
+                this.m_DataDownloadSNDelegate(KeySN, DownloadStatus, DownloadInfo);
                 return;
             }
         }

@@ -28,7 +28,7 @@ namespace GalriNor
         /// </summary>
         public int m_dwCookie;
 
-        public void KeyConfig(int a, int b)
+        public void KeyConfig(int KeyID, int OffTime)
         {
             // The field is read twice, so clearing it on another thread between the check and the
             // call can throw NullReferenceException.
@@ -36,61 +36,61 @@ namespace GalriNor
             {
                 // Exceptions thrown by the handler pass back into the COM event source that raised
                 // the event.
-                this.m_KeyConfigDelegate(a, b);
+                this.m_KeyConfigDelegate(KeyID, OffTime);
                 return;
             }
         }
 
-        public void KeyModelInfo(int a, int b, int c, int d, string e)
+        public void KeyModelInfo(int KeyID, int HModel, int HVer, int SVer, string HSerial)
         {
             if (this.m_KeyModelInfoDelegate != null)
             {
-                this.m_KeyModelInfoDelegate(a, b, c, d, e);
+                this.m_KeyModelInfoDelegate(KeyID, HModel, HVer, SVer, HSerial);
                 return;
             }
         }
 
-        public void KeyCommTest(int a, int b, int c, int d, int e)
+        public void KeyCommTest(int KeyID, int SendTimes, int ReceiveTimes, int BaseRSSI, int KeyRSSI)
         {
             if (this.m_KeyCommTestDelegate != null)
             {
-                this.m_KeyCommTestDelegate(a, b, c, d, e);
+                this.m_KeyCommTestDelegate(KeyID, SendTimes, ReceiveTimes, BaseRSSI, KeyRSSI);
                 return;
             }
         }
 
-        public void KeyConfigMatchMode(int a, int b, int c)
+        public void KeyConfigMatchMode(int KeyID, int OffTime, int MatchMode)
         {
             if (this.m_KeyConfigMatchModeDelegate != null)
             {
-                this.m_KeyConfigMatchModeDelegate(a, b, c);
+                this.m_KeyConfigMatchModeDelegate(KeyID, OffTime, MatchMode);
                 return;
             }
         }
 
-        public void KeyStudentName(int a, string b)
+        public void KeyStudentName(int KeyID, string StudentName)
         {
             if (this.m_KeyStudentNameDelegate != null)
             {
-                this.m_KeyStudentNameDelegate(a, b);
+                this.m_KeyStudentNameDelegate(KeyID, StudentName);
                 return;
             }
         }
 
-        public void KeyStudentID(int a, string b)
+        public void KeyStudentID(int KeyID, string StudentID)
         {
             if (this.m_KeyStudentIDDelegate != null)
             {
-                this.m_KeyStudentIDDelegate(a, b);
+                this.m_KeyStudentIDDelegate(KeyID, StudentID);
                 return;
             }
         }
 
-        public void KeyModelInfoEx(int a, int b, string c, string d, string e)
+        public void KeyModelInfoEx(int KeyID, int HModel, string HVer, string SVer, string HSerial)
         {
             if (this.m_KeyModelInfoExDelegate != null)
             {
-                this.m_KeyModelInfoExDelegate(a, b, c, d, e);
+                this.m_KeyModelInfoExDelegate(KeyID, HModel, HVer, SVer, HSerial);
                 return;
             }
         }

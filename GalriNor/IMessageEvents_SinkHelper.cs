@@ -22,41 +22,41 @@ namespace GalriNor
 		/// so it can later be disconnected.
 		/// </summary>
 		public int m_dwCookie;
-		public void KeyStatus(System.Int32 a, System.Int32 b)
+		public void KeyStatus(System.Int32 KeyID, System.Int32 SendStatus)
 		{
 			// Reading and invoking the field are two separate steps, so clearing the delegate on
 			// another thread between them can cause a NullReferenceException.
 			if (m_KeyStatusDelegate != null)
 			{
-				m_KeyStatusDelegate(a ,b);
+				m_KeyStatusDelegate(KeyID ,SendStatus);
 			}
 		}
-		public void ReceiveMessage(System.Int32 a, System.String b)
+		public void ReceiveMessage(System.Int32 KeyID, System.String Text)
 		{
 			if (m_ReceiveMessageDelegate != null)
 			{
-				m_ReceiveMessageDelegate(a ,b);
+				m_ReceiveMessageDelegate(KeyID ,Text);
 			}
 		}
-		public void DisplayFixedStatus(System.Int32 a, System.Int32 b)
+		public void DisplayFixedStatus(System.Int32 KeyID, System.Int32 Status)
 		{
 			if (m_DisplayFixedStatusDelegate != null)
 			{
-				m_DisplayFixedStatusDelegate(a ,b);
+				m_DisplayFixedStatusDelegate(KeyID ,Status);
 			}
 		}
-		public void DisplayFixedStatusSN(System.String a, System.Int32 b)
+		public void DisplayFixedStatusSN(System.String KeySN, System.Int32 Status)
 		{
 			if (m_DisplayFixedStatusSNDelegate != null)
 			{
-				m_DisplayFixedStatusSNDelegate(a ,b);
+				m_DisplayFixedStatusSNDelegate(KeySN ,Status);
 			}
 		}
-		public void KeyStatusSN(System.String a, System.Int32 b)
+		public void KeyStatusSN(System.String KeySN, System.Int32 SendStatus)
 		{
 			if (m_KeyStatusSNDelegate != null)
 			{
-				m_KeyStatusSNDelegate(a ,b);
+				m_KeyStatusSNDelegate(KeySN ,SendStatus);
 			}
 		}
 

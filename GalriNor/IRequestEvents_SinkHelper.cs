@@ -23,38 +23,38 @@ namespace GalriNor
         /// With no delegate assigned the event is dropped silently, with no error raised; the other
         /// three callbacks behave the same.
         /// </summary>
-        public void KeyStatus(string a, int b, int c, int d)
+        public void KeyStatus(string BaseTag, int KeyID, int RequestType, int RequestStatus)
         {
             if (m_KeyStatusDelegate != null)
             {
-                m_KeyStatusDelegate(a, b, c, d);
+                m_KeyStatusDelegate(BaseTag, KeyID, RequestType, RequestStatus);
                 return;
             }
         }
 
-        public void ChairControl(string a, int b, int c, string d)
+        public void ChairControl(string BaseTag, int KeyID, int ControlType, string KeyValue)
         {
             if (m_ChairControlDelegate != null)
             {
-                m_ChairControlDelegate(a, b, c, d);
+                m_ChairControlDelegate(BaseTag, KeyID, ControlType, KeyValue);
                 return;
             }
         }
 
-        public void KeyStatusSN(string a, string b, int c, int d)
+        public void KeyStatusSN(string BaseTag, string KeySN, int RequestType, int RequestStatus)
         {
             if (m_KeyStatusSNDelegate != null)
             {
-                m_KeyStatusSNDelegate(a, b, c, d);
+                m_KeyStatusSNDelegate(BaseTag, KeySN, RequestType, RequestStatus);
                 return;
             }
         }
 
-        public void ChairControlSN(string a, string b, int c, string d)
+        public void ChairControlSN(string BaseTag, string KeySN, int ControlType, string KeyValue)
         {
             if (m_ChairControlSNDelegate != null)
             {
-                m_ChairControlSNDelegate(a, b, c, d);
+                m_ChairControlSNDelegate(BaseTag, KeySN, ControlType, KeyValue);
                 return;
             }
         }

@@ -25,9 +25,9 @@ namespace GalriNor {
         /// The null check means unassigned handlers are skipped rather than throwing, and an
         /// exception from an assigned handler propagates back to the event source.
         /// </summary>
-        public void KeyStatus(string a, int b, string c, double d) {
+        public void KeyStatus(string BaseTag, int KeyID, string KeyValue, double KeyTime) {
             if ((this.m_KeyStatusDelegate != null)) {
-                this.m_KeyStatusDelegate(a, b, c, d);
+                this.m_KeyStatusDelegate(BaseTag, KeyID, KeyValue, KeyTime);
                 return;
             }
         }
@@ -36,16 +36,16 @@ namespace GalriNor {
         /// Same as KeyStatus, except that the second argument arrives as a string rather than an
         /// int.
         /// </summary>
-        public void KeyStatusSN(string a, string b, string c, double d) {
+        public void KeyStatusSN(string BaseTag, string KeySN, string KeyValue, double KeyTime) {
             if ((this.m_KeyStatusSNDelegate != null)) {
-                this.m_KeyStatusSNDelegate(a, b, c, d);
+                this.m_KeyStatusSNDelegate(BaseTag, KeySN, KeyValue, KeyTime);
                 return;
             }
         }
 
-        public void BaseCmdStatus(string a, int b, int c) {
+        public void BaseCmdStatus(string BaseTag, int CmdType, int CmdStatus) {
             if ((this.m_BaseCmdStatusDelegate != null)) {
-                this.m_BaseCmdStatusDelegate(a, b, c);
+                this.m_BaseCmdStatusDelegate(BaseTag, CmdType, CmdStatus);
                 return;
             }
         }

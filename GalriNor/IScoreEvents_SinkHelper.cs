@@ -25,10 +25,10 @@ public sealed class IScoreEvents_SinkHelper : IScoreEvents
             m_KeyStatusDelegate(Msg, MsgType, buffer, Rate);
     }
 
-    public void KeyCleanRecord(int nertError, int hardWareError)
+    public void KeyCleanRecord(int KeyID, int CleanStatus)
     {
         if (m_KeyCleanRecordDelegate != null)
-            m_KeyCleanRecordDelegate(nertError, hardWareError);
+            m_KeyCleanRecordDelegate(KeyID, CleanStatus);
     }
 
     public void KeyBatchStatus(string Msg, int MsgType, int HardWare, string buffer)

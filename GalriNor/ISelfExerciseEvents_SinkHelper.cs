@@ -20,14 +20,14 @@ namespace GalriNor
         /// </summary>
         public int m_dwCookie;
         
-        public void DataDownload(int a, int b, [MarshalAs(UnmanagedType.BStr)] string c)
+        public void DataDownload(int KeyID, int DownloadStatus, [MarshalAs(UnmanagedType.BStr)] string DownloadInfo)
         {
             // Copy the delegate to a local so it cannot become null between the check and the
             // call.
             ISelfExerciseEvents_DataDownloadEventHandler eh0 = this.m_DataDownloadDelegate;
             if ((eh0 != null))
             {
-                eh0(a, b, c);
+                eh0(KeyID, DownloadStatus, DownloadInfo);
                 return;
             }
         }

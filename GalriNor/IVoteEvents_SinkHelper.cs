@@ -78,9 +78,9 @@ namespace GalriNor {
             }
         }
         
-        public void KeyCleanRecord(int upsum, int allsum) {
+        public void KeyCleanRecord(int KeyID, int CleanStatus) {
             if ((this.m_KeyCleanRecordDelegate != null)) {
-                this.m_KeyCleanRecordDelegate(upsum, allsum);
+                this.m_KeyCleanRecordDelegate(KeyID, CleanStatus);
                 return;
             }
         }

@@ -16,7 +16,7 @@ namespace GalriNor
     [Guid("162833D6-DDC2-44E6-A0EE-D0191DD2739A")]
     [ClassInterface(((short)(0)))]
     [ComSourceInterfaces("GalriNor.IBatchScoreEvents\0\0")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BatchScoreClass : IBatchScore, BatchScore, IBatchScoreEvents_Event
     {
         

@@ -14,7 +14,7 @@ namespace GalriNor
     /// </summary>
     [ComImport()]
     [Guid("B1C4B6EF-ECE8-49FD-A2F4-1BF9AE5263F9")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(((short)(0)))]
     [ComSourceInterfaces("GalriNor.IBatchVoteEvents\0\0")]
     public class BatchVoteClass : IBatchVote, BatchVote, IBatchVoteEvents_Event

@@ -14,7 +14,7 @@ namespace GalriNor
     [ComImport()]
     [Guid("851AF251-9048-456A-B0EF-9B54899EF281")]
     [ClassInterface(((short)(0)))]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("GalriNor.IChoicesEvents\0\0")]
     public class ChoicesClass : IChoices, Choices, IChoicesEvents_Event
     {

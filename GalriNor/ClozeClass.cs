@@ -12,7 +12,7 @@ namespace GalriNor
     /// </summary>
     [ComImport()]
     [Guid("B831DFA9-51FC-4F87-8C56-22171EDBC830")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(((short)(0)))]
     [ComSourceInterfaces("GalriNor.IClozeEvents\0\0")]
     public class ClozeClass : ICloze, Cloze, IClozeEvents_Event

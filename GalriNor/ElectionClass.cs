@@ -14,7 +14,7 @@ namespace GalriNor
     [ComImport()]
     [ComSourceInterfaces("GalriNor.IElectionEvents\0\0")]
     [Guid("38A7217F-430F-4BE5-8642-E1C0B7941783")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(((short)(0)))]
     public class ElectionClass : IElection, Election, IElectionEvents_Event
     {

@@ -12,7 +12,7 @@ namespace GalriNor
     /// Stop.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(((short)(0)))]
     [Guid("25A17A61-7322-4027-BD1F-BED454D07E29")]
     [ComSourceInterfaces("GalriNor.IEvaluationEvents\0\0")]

@@ -15,7 +15,7 @@ namespace GalriNor
     [ClassInterface(((short)(0)))]
     [ComSourceInterfaces("GalriNor.IExaminationEvents\0\0")]
     [Guid("F572918B-5C82-401F-B232-93A68BE8FFEE")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ExaminationClass : IExamination, Examination, IExaminationEvents_Event
     {
         

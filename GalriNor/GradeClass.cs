@@ -14,7 +14,7 @@ namespace GalriNor
     [ComSourceInterfaces("GalriNor.IGradeEvents\0\0")]
     [ClassInterface(((short)(0)))]
     [Guid("ACB616F7-D648-4448-A22D-F17B1E456697")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GradeClass : IGrade, Grade, IGradeEvents_Event
     {
         

@@ -13,7 +13,7 @@ namespace GalriNor
     /// </summary>
     [ComImport()]
     [Guid("D940FC0B-96A5-4A61-974C-3487AF4A2A29")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(((short)(0)))]
     [ComSourceInterfaces("GalriNor.IHardwareMonitorEvents\0\0")]
     public class HardwareMonitorClass : IHardwareMonitor, HardwareMonitor, IHardwareMonitorEvents_Event

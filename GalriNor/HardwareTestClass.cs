@@ -8,7 +8,7 @@ namespace GalriNor
     /// listed after the colon.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("GalriNor.IHardwareTestEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
     [global::System.Runtime.InteropServices.Guid("84FD6E59-7E3F-4C32-91A1-5C0A05E5464B")]

@@ -6,7 +6,7 @@ namespace GalriNor
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("0C604E74-22F7-4688-A6D0-E7F07B4AEA12")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("GalriNor.IHomeworkEvents\0\0")]
     public class HomeworkClass : IHomework, Homework, IHomeworkEvents_Event

@@ -1,12 +1,12 @@
 namespace GalriNor
 {
     /// <summary>
-    /// TypeLibType 4160 is dual plus dispatchable. Early-bound callers use the vtable, whose slots
+    /// A dual, dispatchable interface. Early-bound callers use the vtable, whose slots
     /// follow the order of declaration. Reordering, inserting or removing members here shifts the
     /// slots and calls the wrong native method.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.Guid("37B01BBE-FC30-477B-9C4F-812A9D1B3C40")]
     public interface IBaseConnection
     {

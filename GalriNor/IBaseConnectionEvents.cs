@@ -6,8 +6,8 @@ namespace GalriNor
     /// declaration does not. A renumbered id means that event never reaches its handler.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("F2EDEAEF-5E6D-48A4-97DF-F2AEA034057E")]
     public interface IBaseConnectionEvents
     {

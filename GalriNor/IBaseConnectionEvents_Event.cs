@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IBaseConnectionEvents), typeof(IBaseConnectionEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IBaseConnectionEvents_Event
     {
         event IBaseConnectionEvents_BaseOnLineEventHandler BaseOnLine;

@@ -1,12 +1,12 @@
 namespace GalriNor
 {
     /// <summary>
-    /// Dual interface (4160), so the vtable order rule applies: keep members in their declared
+    /// Dual interface, so the vtable order rule applies: keep members in their declared
     /// order. Most Get methods return nothing, so calling one yields no value in the caller.
     /// Dispatch ids start at 201 and skip 245 and 246; each must still match the native id.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.Guid("C77CF28B-4E48-459B-A1CC-D6C2CEFEBEC4")]
     public interface IBaseManage
     {

@@ -9,7 +9,7 @@ namespace GalriNor
     /// DispId through IDispatch::Invoke, so the DispId values, not the member order or names, are
     /// the contract and must not be renumbered.
     /// </summary>
-    [ComImport, Guid("A283BD27-F216-45B0-B7F7-FB5D43C7B38C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("A283BD27-F216-45B0-B7F7-FB5D43C7B38C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IBaseManageEvents
     {
         /// <summary>

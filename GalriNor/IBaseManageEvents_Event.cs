@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IBaseManageEvents), typeof(IBaseManageEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IBaseManageEvents_Event
     {
         event IBaseManageEvents_BasicFeatureEventHandler BasicFeature;

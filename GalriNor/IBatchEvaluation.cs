@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     // The IID of IBatchEvaluation stands nowhere in this code: this Guid is a fixed new one, not the
     // component's own.
-    [Guid("2A301236-853D-4BB2-9DB5-81A9AE4377A8"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("2A301236-853D-4BB2-9DB5-81A9AE4377A8"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IBatchEvaluation
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

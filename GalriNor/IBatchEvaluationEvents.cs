@@ -10,8 +10,8 @@ namespace GalriNor
     /// handlers are matched by DispId, not vtable order.
     /// </summary>
     [Guid("3F267104-DB27-46BB-8428-01EC84669AAE")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IBatchEvaluationEvents
     {

@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IBatchEvaluationEvents), typeof(IBatchEvaluationEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IBatchEvaluationEvents_Event
     {
         event IBatchEvaluationEvents_KeyStatusEventHandler KeyStatus;

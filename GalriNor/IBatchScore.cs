@@ -8,7 +8,7 @@ namespace GalriNor
     /// COM dispatch identifies members by DispId, not by position or name, so these numbers must
     /// match the type library; 0xc9 is 201 and 209 to 214 are decimal.
     /// </summary>
-    [Guid("F9F6AF5D-1F8F-4267-A4A9-FBC5DEC3FBAD"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("F9F6AF5D-1F8F-4267-A4A9-FBC5DEC3FBAD"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IBatchScore
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace GalriNor
     /// InterfaceType 2 makes this a dispatch-only source interface, so handlers are matched purely
     /// by DispId.
     /// </summary>
-    [Guid("2D4C40F5-2CE5-4111-ADAB-5340E998F5A6"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("2D4C40F5-2CE5-4111-ADAB-5340E998F5A6"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IBatchScoreEvents
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IBatchScoreEvents), typeof(IBatchScoreEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IBatchScoreEvents_Event
     {
         event IBatchScoreEvents_KeyStatusEventHandler KeyStatus;

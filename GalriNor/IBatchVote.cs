@@ -8,7 +8,7 @@ namespace GalriNor
     /// Here 0xd4 to 0xd8 are 212 to 216 and 0xdb is 219, so vote DispIds differ from the score ones
     /// despite shared names.
     /// </summary>
-    [Guid("5FDF24AC-50B5-4D2E-8A0B-6FA219E7E361"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("5FDF24AC-50B5-4D2E-8A0B-6FA219E7E361"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IBatchVote
     {
         [return: MarshalAs(UnmanagedType.BStr)]

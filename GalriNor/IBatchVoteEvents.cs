@@ -10,8 +10,8 @@ namespace GalriNor
     /// handlers are matched by DispId, not vtable order.
     /// </summary>
     [Guid("A0D3D934-9B5E-499C-AA15-A814FCF333E4")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IBatchVoteEvents
     {

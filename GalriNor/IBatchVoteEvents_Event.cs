@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IBatchVoteEvents), typeof(IBatchVoteEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IBatchVoteEvents_Event
     {
         event IBatchVoteEvents_KeyStatusEventHandler KeyStatus;

@@ -4,7 +4,7 @@ namespace GalriNor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("97FEAF2B-859A-4545-B330-895475F83A80"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("97FEAF2B-859A-4545-B330-895475F83A80"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChoices
     {
         /// <summary>

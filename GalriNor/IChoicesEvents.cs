@@ -10,8 +10,8 @@ namespace GalriNor
     /// handlers are matched by DispId, not vtable order.
     /// </summary>
     [Guid("8DAC57A4-FDDD-4BE5-A48F-CB355C726D09")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IChoicesEvents
     {

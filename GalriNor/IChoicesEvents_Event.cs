@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IChoicesEvents), typeof(IChoicesEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IChoicesEvents_Event
     {
         event IChoicesEvents_KeyStatusEventHandler KeyStatus;

@@ -4,7 +4,7 @@ namespace GalriNor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("4DF99EB4-97EA-4734-BCBD-A74A2FC4D0C9"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("4DF99EB4-97EA-4734-BCBD-A74A2FC4D0C9"), ComImport]
     public interface ICloze
     {
         /// <summary>

@@ -10,8 +10,8 @@ namespace GalriNor
     /// handlers are matched by DispId, not vtable order.
     /// </summary>
     [Guid("CB81DD3C-DBC9-4D1B-AAB7-597708CDA063")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IClozeEvents
     {

@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IClozeEvents), typeof(IClozeEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IClozeEvents_Event
     {
         event IClozeEvents_KeyStatusEventHandler KeyStatus;

@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     // The IID of IElection stands nowhere in this code: this Guid is a fixed new one, not the
     // component's own.
-    [Guid("E9A1252E-297C-441A-AB37-BFEE67CAC5D1"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("E9A1252E-297C-441A-AB37-BFEE67CAC5D1"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IElection
     {
         [DispId(201)]

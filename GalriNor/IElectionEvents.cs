@@ -10,8 +10,8 @@ namespace GalriNor
     /// handlers are matched by DispId, not vtable order.
     /// </summary>
     [Guid("A76FD039-C1E4-486A-97B7-EC15DAC7B4CD")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IElectionEvents
     {

@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IElectionEvents), typeof(IElectionEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IElectionEvents_Event
     {
         event IElectionEvents_KeyStatusEventHandler KeyStatus;

@@ -8,7 +8,7 @@ namespace GalriNor {
     /// </summary>
     [Guid("C671AC35-E71D-4434-8DEA-DBE3AE816C0E")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IEvaluation {
 
         /// <summary>

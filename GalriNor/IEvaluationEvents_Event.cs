@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IEvaluationEvents), typeof(IEvaluationEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IEvaluationEvents_Event
     {
         event IEvaluationEvents_KeyStatusEventHandler KeyStatus;

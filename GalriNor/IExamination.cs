@@ -7,7 +7,7 @@ namespace GalriNor {
     /// </summary>
     [Guid("DEE64DC4-4567-4141-B44D-FAFFB79D9DAB")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IExamination {
 
         [DispId(201)]

@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IExaminationEvents), typeof(IExaminationEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IExaminationEvents_Event
     {
         event IExaminationEvents_ExamProgressEventHandler ExamProgress;

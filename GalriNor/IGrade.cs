@@ -5,10 +5,10 @@ namespace GalriNor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Flags 4160 combine Dispatchable (4096) and Dual (64), so members can be called through the
+    /// The flags combine Dispatchable and Dual, so members can be called through the
     /// vtable or IDispatch; DispIds must match the type library.
     /// </summary>
-    [TypeLibType(((short) 4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("F082892A-1EB4-4F3B-B91F-78402AEDF65B")]
     [ComImport]
     public interface IGrade

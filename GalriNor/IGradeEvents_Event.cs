@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IGradeEvents), typeof(IGradeEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IGradeEvents_Event
     {
         event IGradeEvents_KeyStatusEventHandler KeyStatus;

@@ -8,7 +8,7 @@ namespace GalriNor
     /// InterfaceType 2 makes this a pure dispinterface, so calls arrive by DispId only and the
     /// method order here does not matter, but the ids do.
     /// </summary>
-    [TypeLibType(((short) 4096)), Guid("1F476C19-10A0-42DB-A53E-1BD9B37ECF7F"), InterfaceType(((short) 2)), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("1F476C19-10A0-42DB-A53E-1BD9B37ECF7F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface IHardwareMonitorEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]

@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IHardwareMonitorEvents), typeof(IHardwareMonitorEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IHardwareMonitorEvents_Event
     {
         event IHardwareMonitorEvents_KeyStatusEventHandler KeyStatus;

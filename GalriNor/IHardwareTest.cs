@@ -4,7 +4,7 @@ namespace GalriNor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("4DAAB428-DC94-4EDA-9E38-F4D590F97E2D"), TypeLibType(((short) 4160)), ComImport]
+    [Guid("4DAAB428-DC94-4EDA-9E38-F4D590F97E2D"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface IHardwareTest
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0xc9)]

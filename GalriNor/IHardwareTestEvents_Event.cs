@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IHardwareTestEvents), typeof(IHardwareTestEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IHardwareTestEvents_Event
     {
         event IHardwareTestEvents_KeyTestStatusEventHandler KeyTestStatus;

@@ -10,7 +10,7 @@ namespace GalriNor
     /// registered type library, or calls land on the wrong slots.
     /// </summary>
     [Guid("B89912A6-D66E-4D76-8839-DEA83F4E9184")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IHomework
     {

@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IHomeworkEvents), typeof(IHomeworkEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IHomeworkEvents_Event
     {
         event IHomeworkEvents_HomeworkResultEventHandler HomeworkResult;

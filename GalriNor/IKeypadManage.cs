@@ -10,7 +10,7 @@ namespace GalriNor
     /// interfaces.
     /// </summary>
     [Guid("3FB50FFA-D32B-4831-AFEE-4254283AC72F")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IKeypadManage
     {

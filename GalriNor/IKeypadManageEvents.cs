@@ -10,8 +10,8 @@ namespace GalriNor
     /// DispId, not vtable order.
     /// </summary>
     [Guid("573462F4-956E-4C13-8CCD-B80BC3A6E5CB")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IKeypadManageEvents
     {

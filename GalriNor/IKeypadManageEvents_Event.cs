@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IKeypadManageEvents), typeof(IKeypadManageEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IKeypadManageEvents_Event
     {
         event IKeypadManageEvents_KeyConfigEventHandler KeyConfig;

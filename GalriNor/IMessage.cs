@@ -10,7 +10,7 @@ namespace GalriNor
     /// reused or shifted.
     /// </summary>
     [Guid("EE3BAE7F-F8DB-4462-BF8B-E8DF910104B4")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface IMessage
     {

@@ -10,8 +10,8 @@ namespace GalriNor
     /// events.
     /// </summary>
     [Guid("D49A4516-3604-4B40-811A-D7421D95006B")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IMessageEvents
     {

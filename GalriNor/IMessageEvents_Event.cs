@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IMessageEvents), typeof(IMessageEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IMessageEvents_Event
     {
         event IMessageEvents_KeyStatusEventHandler KeyStatus;

@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(INumberEvents), typeof(INumberEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface INumberEvents_Event
     {
         event INumberEvents_KeyStatusEventHandler KeyStatus;

@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IRequestEvents), typeof(IRequestEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IRequestEvents_Event
     {
         event IRequestEvents_KeyStatusEventHandler KeyStatus;

@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IRushAnswerEvents), typeof(IRushAnswerEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IRushAnswerEvents_Event
     {
         event IRushAnswerEvents_KeyStatusEventHandler KeyStatus;

@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IScoreEvents), typeof(IScoreEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IScoreEvents_Event
     {
         event IScoreEvents_KeyStatusEventHandler KeyStatus;

@@ -10,7 +10,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(ISelfExerciseEvents), typeof(ISelfExerciseEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISelfExerciseEvents_Event
     {
         event ISelfExerciseEvents_DataDownloadEventHandler DataDownload;

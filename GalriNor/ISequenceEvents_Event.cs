@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(ISequenceEvents), typeof(ISequenceEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISequenceEvents_Event
     {
         event ISequenceEvents_KeyStatusEventHandler KeyStatus;

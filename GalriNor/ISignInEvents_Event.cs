@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(ISignInEvents), typeof(ISignInEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ISignInEvents_Event
     {
         event ISignInEvents_KeyStatusEventHandler KeyStatus;

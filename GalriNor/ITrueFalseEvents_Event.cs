@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(ITrueFalseEvents), typeof(ITrueFalseEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ITrueFalseEvents_Event
     {
         event ITrueFalseEvents_KeyStatusEventHandler KeyStatus;

@@ -9,7 +9,7 @@ namespace GalriNor
     /// </summary>
     [ComEventInterface(typeof(IVoteEvents), typeof(IVoteEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IVoteEvents_Event
     {
         event IVoteEvents_KeyStatusEventHandler KeyStatus;

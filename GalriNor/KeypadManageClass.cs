@@ -4,7 +4,7 @@ namespace GalriNor
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [TypeLibType(2), Guid("09BF4B5A-B19F-4233-B1E3-26E66C931574"), ComImport, ComSourceInterfaces("GalriNor.IKeypadManageEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("09BF4B5A-B19F-4233-B1E3-26E66C931574"), ComImport, ComSourceInterfaces("GalriNor.IKeypadManageEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class KeypadManageClass : IKeypadManage, KeypadManage, IKeypadManageEvents_Event
     {
         /// <summary>

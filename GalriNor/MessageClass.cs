@@ -4,7 +4,7 @@ namespace GalriNor
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("017E8123-CA38-45B5-8A93-991C9C6F6AD2"), TypeLibType(2), ComImport, ComSourceInterfaces("GalriNor.IMessageEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
+    [Guid("017E8123-CA38-45B5-8A93-991C9C6F6AD2"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ComSourceInterfaces("GalriNor.IMessageEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class MessageClass : IMessage, Message, IMessageEvents_Event
     {
         /// <summary>

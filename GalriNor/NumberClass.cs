@@ -4,7 +4,7 @@ namespace GalriNor
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComSourceInterfaces("GalriNor.INumberEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("3AA6B469-4EA3-47E4-934D-AA2F70D91E85"), TypeLibType(2), ComImport]
+    [ComSourceInterfaces("GalriNor.INumberEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("3AA6B469-4EA3-47E4-934D-AA2F70D91E85"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class NumberClass : INumber, Number, INumberEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace GalriNor
     /// RequestClass only exposes the connection setter here. Its other work comes through the
     /// IRequest interfaces it implements and the IRequestEvents event source.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("GalriNor.IRequestEvents\0\0"), TypeLibType(2), Guid("BAD32D32-98CF-4A2E-884C-0DFCB6DDB58C"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("GalriNor.IRequestEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("BAD32D32-98CF-4A2E-884C-0DFCB6DDB58C"), ComImport]
     public class RequestClass : IRequest, Request, IRequestEvents_Event
     {
         [SpecialName, DispId(201), MethodImpl(MethodImplOptions.InternalCall)]

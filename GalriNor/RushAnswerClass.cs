@@ -12,7 +12,7 @@ namespace GalriNor
     [Guid("CDAE027F-3A3A-41E4-B1E2-4A99BA7951B5")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("GalriNor.IRushAnswerEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class RushAnswerClass : IRushAnswer, RushAnswer, IRushAnswerEvents_Event
     {

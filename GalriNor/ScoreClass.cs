@@ -4,7 +4,7 @@ namespace GalriNor
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [TypeLibType(2), Guid("AAE798BD-77F2-4765-9BC4-884225E81B81"), ComSourceInterfaces("GalriNor.IScoreEvents\0\0"), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("AAE798BD-77F2-4765-9BC4-884225E81B81"), ComSourceInterfaces("GalriNor.IScoreEvents\0\0"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class ScoreClass : IScore, Score, IScoreEvents_Event
     {
         [DispId(201), MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -4,7 +4,7 @@ namespace GalriNor
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("685A5502-9B2C-4820-A96D-76A1DBEB3EBB"), ClassInterface(ClassInterfaceType.None), TypeLibType(2), ComImport, ComSourceInterfaces("GalriNor.ISelfExerciseEvents\0\0")]
+    [Guid("685A5502-9B2C-4820-A96D-76A1DBEB3EBB"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ComSourceInterfaces("GalriNor.ISelfExerciseEvents\0\0")]
     public class SelfExerciseClass : ISelfExercise, SelfExercise, ISelfExerciseEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace GalriNor
     /// SequenceClass, ScoreClass and NumberClass share the same shape: connection setter at DispId
     /// 201, Start at 202 and Stop at 203, each returning a BSTR.
     /// </summary>
-    [Guid("8145BA1C-3255-4414-A402-1D7DCAFB6673"), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("GalriNor.ISequenceEvents\0\0"), TypeLibType(2)]
+    [Guid("8145BA1C-3255-4414-A402-1D7DCAFB6673"), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("GalriNor.ISequenceEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SequenceClass : ISequence, Sequence, ISequenceEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(201)]

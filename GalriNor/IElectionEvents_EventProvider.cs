@@ -27,7 +27,7 @@ namespace GalriNor
         public void add_BallotesDownload(IElectionEvents_BallotesDownloadEventHandler handler)
         {
             IElectionEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 // Every add and remove locks this instance, so the list, the connection point and
@@ -40,12 +40,12 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IElectionEvents_SinkHelper();
-                num = 0;
+                cookie = 0;
                 // Each handler gets its own sink and its own Advise cookie. A sink is never shared
                 // between handlers, even for the same event.
-                this.m_ConnectionPoint.Advise(helper, out num);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // Unadvise later needs this exact cookie to cancel this subscription and no other.
-                helper.m_dwCookie = num;
+                helper.m_dwCookie = cookie;
                 // This is the field that remove_BallotesDownload matches on.
                 helper.m_BallotesDownloadDelegate = handler;
                 // Recorded only after Advise returns, so a failed Advise leaves the list
@@ -65,7 +65,7 @@ namespace GalriNor
         public void add_BallotesDownloadSN(IElectionEvents_BallotesDownloadSNEventHandler handler)
         {
             IElectionEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 Monitor.Enter(this);
@@ -74,9 +74,9 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IElectionEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_BallotesDownloadSNDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -93,7 +93,7 @@ namespace GalriNor
         public void add_DataDownload(IElectionEvents_DataDownloadEventHandler handler)
         {
             IElectionEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 Monitor.Enter(this);
@@ -102,9 +102,9 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IElectionEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DataDownloadDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -121,7 +121,7 @@ namespace GalriNor
         public void add_DataDownloadSN(IElectionEvents_DataDownloadSNEventHandler handler)
         {
             IElectionEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 Monitor.Enter(this);
@@ -130,9 +130,9 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IElectionEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DataDownloadSNDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -149,7 +149,7 @@ namespace GalriNor
         public void add_Elector(IElectionEvents_ElectorEventHandler handler)
         {
             IElectionEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 Monitor.Enter(this);
@@ -158,9 +158,9 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IElectionEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_ElectorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -177,7 +177,7 @@ namespace GalriNor
         public void add_KeyStatus(IElectionEvents_KeyStatusEventHandler handler)
         {
             IElectionEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 Monitor.Enter(this);
@@ -186,9 +186,9 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IElectionEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_KeyStatusDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -205,7 +205,7 @@ namespace GalriNor
         public void add_KeyStatusSN(IElectionEvents_KeyStatusSNEventHandler handler)
         {
             IElectionEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 Monitor.Enter(this);
@@ -214,9 +214,9 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IElectionEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_KeyStatusSNDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -233,7 +233,7 @@ namespace GalriNor
         public void add_Referrer(IElectionEvents_ReferrerEventHandler handler)
         {
             IElectionEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 Monitor.Enter(this);
@@ -242,9 +242,9 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IElectionEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_ReferrerDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }

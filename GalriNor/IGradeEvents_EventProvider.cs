@@ -19,7 +19,7 @@ namespace GalriNor
         public void add_KeyStatus(IGradeEvents_KeyStatusEventHandler handler)
         {
             IGradeEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 // All add and remove calls lock this instance, keeping the list, the connection
@@ -30,12 +30,12 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IGradeEvents_SinkHelper();
-                num = 0;
+                cookie = 0;
                 // Each handler gets its own sink and its own Advise cookie, and a sink is never
                 // shared between handlers.
-                this.m_ConnectionPoint.Advise(helper, out num);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // Unadvise needs this exact cookie to cancel this subscription and no other.
-                helper.m_dwCookie = num;
+                helper.m_dwCookie = cookie;
                 helper.m_KeyStatusDelegate = handler;
                 // Recorded only after Advise returns, so a failed Advise leaves the list
                 // unchanged.
@@ -50,7 +50,7 @@ namespace GalriNor
         public void add_KeyStatusSN(IGradeEvents_KeyStatusSNEventHandler handler)
         {
             IGradeEvents_SinkHelper helper;
-            int num;
+            int cookie;
             try
             {
                 Monitor.Enter(this);
@@ -59,9 +59,9 @@ namespace GalriNor
                     this.Init();
                 }
                 helper = new IGradeEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_KeyStatusSNDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }

@@ -76,9 +76,9 @@ namespace GalriNor
             }
         }
 
-        public ISelfExerciseEvents_EventProvider(object obj)
+        public ISelfExerciseEvents_EventProvider(object container)
         {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer)obj;
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
         public void Dispose()
